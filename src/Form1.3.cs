@@ -13,6 +13,9 @@ namespace Statistics {
         #region variables
         // link to download the program
         string target = "http://store.example/product/statsez";
+        // the table lookups and the statistical functions every handler uses
+        ZTable zTable;
+        Functions fnc;
         #endregion
         //============
         // Functions

@@ -249,6 +249,44 @@ namespace Statistics
 
         #endregion
 
+        #region Confidence Interval For The Difference Between Two Means
+
+        /// <summary>
+        /// Lists (x̄1 - x̄2) ± z·√(σ1²/n1 + σ2²/n2) for the 90% to 99% confidence levels.
+        /// </summary>
+        private void button_ConfidenceIntervalForDifferenceBetweenTwoMeans_Calculate_Click(object sender, EventArgs e)
+        {
+            if (textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_µ1.Text == "" || textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_µ2.Text == "" || textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_n1.Text == "" || textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_n2.Text == "" || textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_σ1.Text == "" || textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_σ2.Text == "")
+            {
+                return;
+            }
+            try
+            {
+                double mean1 = Convert.ToDouble(textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_µ1.Text);
+                double mean2 = Convert.ToDouble(textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_µ2.Text);
+                double n1 = Convert.ToDouble(textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_n1.Text);
+                double n2 = Convert.ToDouble(textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_n2.Text);
+                double σ1 = Convert.ToDouble(textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_σ1.Text);
+                double σ2 = Convert.ToDouble(textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_σ2.Text);
+                double standardError = Math.Sqrt(σ1 * σ1 / n1 + σ2 * σ2 / n2);
+                string answer = "";
+
+                for (int confidence = 90; confidence <= 99; confidence++)
+                {
+                    // z is looked up for 1 - α/2, so 0.975 for a 95% interval.
+                    double margin = zTable.getZScore(1 - (1 - confidence / 100d) / 2) * standardError;
+                    answer += confidence + "% Confidence Interval:\r\n" + Convert.ToString(Math.Round(mean1 - mean2 - margin, 2)) + " < µ1 - µ2 < " + Convert.ToString(Math.Round(mean1 - mean2 + margin, 2)) + "\r\n";
+                }
+                textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_Answer.Text = answer;
+            }
+            catch (Exception)
+            {
+                textBox_ConfidenceIntervalForDifferenceBetweenTwoMeans_Answer.Text = "Error: Input must be in numeric format.";
+            }
+        }
+
+        #endregion
+
         #region Test For Goodness Of Fit
 
         /// <summary>
@@ -722,6 +760,32 @@ namespace Statistics
                 catch (Exception ex)
                 {
                     textBox_ConvertVarianceAndStandardDeviation_Answer.Text = "Error: Input must be numeric.";
+                }
+            }
+        }
+
+        private void button_TestTheDifferenceOfMeans_Convert_Click(object sender, EventArgs e)
+        {
+            if (textBox_TestTheDifferenceOfMeans_ConvertVariacneAndStandardDeviation.Text != "")
+            {
+                try
+                {
+                    double input = Convert.ToDouble(textBox_TestTheDifferenceOfMeans_ConvertVariacneAndStandardDeviation.Text);
+
+                    // convert to standard deviation
+                    if (radioButton_TestTheDifferenceOfMeans_StandardDeviation.Checked)
+                    {
+                        textBox_TestTheDifferenceOfMeans_ConvertAnswer.Text = "Standard Deviation: " + Convert.ToString(Math.Sqrt(input));
+                    }
+                    else
+                    {
+                        // convert to variance
+                        textBox_TestTheDifferenceOfMeans_ConvertAnswer.Text = "Variance: " + Convert.ToString(input * input);
+                    }
+                }
+                catch (Exception)
+                {
+                    textBox_TestTheDifferenceOfMeans_ConvertAnswer.Text = "Error: Input must be numeric.";
                 }
             }
         }
