@@ -477,6 +477,12 @@ namespace Statistics
             System.Windows.Forms.MessageBox.Show(helpString, "Help");
         }
 
+        private void generateStatisticsFromFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GenerateStatisticsFromFile generate = new GenerateStatisticsFromFile();
+            generate.Show();
+        }
+
         private void chiSquareTableToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ChiSquareTable chi = new ChiSquareTable();
