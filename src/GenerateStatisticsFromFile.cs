@@ -507,6 +507,10 @@ namespace Statistics
                         {
                             file.WriteLine("Standard Error: " + Convert.ToString(stderr));
                         }
+                        if (checkBox_DegreesOfFreedom.Checked == true)
+                        {
+                            file.WriteLine("Degrees of Freedom: " + Convert.ToString(df));
+                        }
                         // The σ line reuses the standard deviation checkbox, and the means line
                         // reuses the mean checkbox, so these lines follow the single-file
                         // selections.
@@ -1096,6 +1100,11 @@ namespace Statistics
                                   if (checkBox_StandardError.Checked == true)
                                   {
                                       gfx5.DrawString("Standard Error: " + Convert.ToString(stderr), font, XBrushes.Black, 5, lineNumber);
+                                      lineNumber += lineSpace;
+                                  }
+                                  if (checkBox_DegreesOfFreedom.Checked == true)
+                                  {
+                                      gfx5.DrawString("Degrees of Freedom: " + Convert.ToString(df), font, XBrushes.Black, 5, lineNumber);
                                       lineNumber += lineSpace;
                                   }
                                   if (checkBox_StandardDeviation.Checked == true)
@@ -1746,9 +1755,9 @@ namespace Statistics
                                 pHat2 = x2 / n2;
                                 p = (x1 + x2) / (n1 + n2);
                                 q = 1 - p;
-                                stderr = Math.Sqrt(p * q * ((1 / n1) + (1 / n2)));
+                                stderr = Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
 
-                                z = (pHat1 - pHat2) / Math.Sqrt(p * q * ((1 / n1) + (1 / n2)));
+                                z = (x1 - x2) / stderr;
                                 // If zTable.getValue throws for this z, for example because it
                                 // falls outside the table, the p-value comes from fnc.getZScore
                                 // instead. Any exception is swallowed here, so the run continues.
@@ -1765,20 +1774,20 @@ namespace Statistics
                                 // exactly equal to 0.05 is not rejected.
                                 if (pValue < 0.05) // α=0.05
                                 {
-                                    rejectOrNotα05 = "Reject the null hypothesis. There is enough evidence to supporth the claim that the two means are equal.";
+                                    rejectOrNotα05 = "Reject the null hypothesis. There is enough evidence to supporth the claim that the two means differ.";
                                 }
                                 else
                                 {
-                                    rejectOrNotα05 = "Do not reject the null hypothesis. There is not enough evidence to supporth the claim that the two means are equal.";
+                                    rejectOrNotα05 = "Do not reject the null hypothesis. There is not enough evidence to supporth the claim that the two means differ.";
                                 }
 
                                 if (pValue < 0.01) // α=0.01
                                 {
-                                    rejectOrNotα01 = "Reject the null hypothesis. There is enough evidence to supporth the claim that the two means are equal.";
+                                    rejectOrNotα01 = "Reject the null hypothesis. There is enough evidence to supporth the claim that the two means differ.";
                                 }
                                 else
                                 {
-                                    rejectOrNotα01 = "Do not reject the null hypothesis. There is not enough evidence to supporth the claim that the two means are equal.";
+                                    rejectOrNotα01 = "Do not reject the null hypothesis. There is not enough evidence to supporth the claim that the two means differ.";
                                 }
 
                                 // Degrees of freedom are the smaller sample size minus one. For
@@ -1797,62 +1806,61 @@ namespace Statistics
                                 α = 1.65;
                                 // The margin for μ1 - μ2 is z * √(σ1²/n1 + σ2²/n2). For example,
                                 // σ1 = 4, n1 = 16, σ2 = 3 and n2 = 9 give √(1 + 1) ≈ 1.414, so the
-                                // margin is ≈ 2.33. The per-file field mathCruncher90_1 is
-                                // overwritten here, so the first file's 90% margin only survives
-                                // when no second file is compared.
-                                mathCruncher90_1 = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
-                                comparisonConfidence90Left_2 = average_1 - average_2 - mathCruncher90_1;
-                                comparisonConfidence90Right_2 = average_1 - average_2 + mathCruncher90_1;
+                                // margin is ≈ 2.33.
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence90Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence90Right_2 = average_1 - average_2 + mathCruncher;
 
                                 // 91% confidence interval for the difference of means
                                 mathCruncher = (1 - 0.91) / 2;
                                 α = zTable.getZScore(1 - mathCruncher);
-                                comparisonConfidence91Left_2 = average_1 - average_2 - mathCruncher91_1;
-                                comparisonConfidence91Right_2 = average_1 - average_2 + mathCruncher91_1;
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence91Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence91Right_2 = average_1 - average_2 + mathCruncher;
 
                                 // 92% confidence interval for the difference of means
                                 mathCruncher = (1 - 0.92) / 2;
                                 α = zTable.getZScore(1 - mathCruncher);
-                                comparisonConfidence92Left_2 = average_1 - average_2 - mathCruncher92_1;
-                                comparisonConfidence92Right_2 = average_1 - average_2 + mathCruncher92_1;
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence92Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence92Right_2 = average_1 - average_2 + mathCruncher;
 
                                 // 93% confidence interval for the difference of means
-                                mathCruncher = (1 - 0.91) / 2;
+                                mathCruncher = (1 - 0.93) / 2;
                                 α = zTable.getZScore(1 - mathCruncher);
-                                comparisonConfidence93Left_2 = average_1 - average_2 - mathCruncher93_1;
-                                comparisonConfidence93Right_2 = average_1 - average_2 + mathCruncher93_1;
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence93Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence93Right_2 = average_1 - average_2 + mathCruncher;
 
                                 α = 1.88;
-                                // As with 90%, this replaces the first file's per-file margin
-                                // field with the difference-of-means margin.
-                                mathCruncher94_1 = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
-                                comparisonConfidence94Left_2 = average_1 - average_2 - mathCruncher94_1;
-                                comparisonConfidence94Right_2 = average_1 - average_2 + mathCruncher94_1;
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence94Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence94Right_2 = average_1 - average_2 + mathCruncher;
 
                                 α = 1.96;
-                                mathCruncher95_1 = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
-                                comparisonConfidence95Left_2 = average_1 - average_2 - mathCruncher95_1;
-                                comparisonConfidence95Right_2 = average_1 - average_2 + mathCruncher95_1;
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence95Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence95Right_2 = average_1 - average_2 + mathCruncher;
 
                                 α = 2.05;
-                                mathCruncher96_1 = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
-                                comparisonConfidence96Left_2 = average_1 - average_2 - mathCruncher96_1;
-                                comparisonConfidence96Right_2 = average_1 - average_2 + mathCruncher96_1;
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence96Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence96Right_2 = average_1 - average_2 + mathCruncher;
 
                                 α = 2.17;
-                                mathCruncher97_1 = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
-                                comparisonConfidence97Left_2 = average_1 - average_2 - mathCruncher97_1;
-                                comparisonConfidence97Right_2 = average_1 - average_2 + mathCruncher97_1;
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence97Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence97Right_2 = average_1 - average_2 + mathCruncher;
 
                                 α = 2.33;
-                                mathCruncher98_1 = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
-                                comparisonConfidence98Left_2 = average_1 - average_2 - mathCruncher98_1;
-                                comparisonConfidence98Right_2 = average_1 - average_2 + mathCruncher98_1;
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence98Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence98Right_2 = average_1 - average_2 + mathCruncher;
 
                                 α = 2.58;
-                                mathCruncher99_1 = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
-                                comparisonConfidence99Left_2 = average_1 - average_2 - mathCruncher99_1;
-                                comparisonConfidence99Right_2 = average_1 - average_2 + mathCruncher99_1;
+                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                comparisonConfidence99Left_2 = average_1 - average_2 - mathCruncher;
+                                comparisonConfidence99Right_2 = average_1 - average_2 + mathCruncher;
                             }
                             else // input2 is empty because there is no second file to compare with
                             {
