@@ -8,9 +8,6 @@ using System.Windows.Forms;
 using Statistics;
 using Xunit;
 
-// Functions rebuilds static tables in its constructor, so the form and ZTable must not be built on two threads at once.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Statistics.Tests
 {
     public class GenerateStatisticsFromFileTests
