@@ -853,7 +853,7 @@ namespace Statistics
 
         private void button_TestingTheDifferenceOfMeans_Clear_Click(object sender, EventArgs e)
         {
-            textBox_ProbabilityDistributions_Notes.Text = string.Empty;
+            textBox_TestingTheDifferenceOfMeans_Notes.Text = string.Empty;
         }
 
         #endregion
