@@ -695,7 +695,7 @@ namespace Statistics
             }
         }
         
-        // This event is triggerred when the "Probability that the sum is equal to" numericUpDown value is changed.
+        // This event is triggerred when the "Probability that both dice are equal to" numericUpDown value is changed.
         private void numericUpDown_RollingDiceProbabilities_Equal_ValueChanged(object sender, EventArgs e)
         {
             int equalToCounter = 0;
@@ -707,9 +707,9 @@ namespace Statistics
             {
                 for (int rolltwoCounter = 1; rolltwoCounter <= 6; rolltwoCounter++)
                 {
-                    // For example, a sum of 7 matches six outcomes, giving 6/36 ≈ 0.1667. Values
-                    // below 2 or above 12 give 0/36.
-                    if ((rolloneCounter + rolltwoCounter) == numericUpDown_RollingDiceProbabilities_Equal.Value)
+                    // Only the outcome with both dice showing the value matches, so each value
+                    // from 1 to 6 gives 1/36 ≈ 0.0278.
+                    if (rolloneCounter == numericUpDown_RollingDiceProbabilities_Equal.Value && rolltwoCounter == numericUpDown_RollingDiceProbabilities_Equal.Value)
                     {
                         equalToCounter++;
                     }
