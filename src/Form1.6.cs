@@ -585,7 +585,7 @@ namespace Statistics
                                 // alpha is replaced by the t critical value for df = n - 2.
                                 alpha = fnc.getInverseStudentT(alpha, df);
 
-                                sX = Math.Sqrt(1 + (1d / N) + (N * (predictedX - (Sumx / N))) / (N * Sumx_2 - Math.Pow(Sumx, 2)));
+                                sX = Math.Sqrt(1 + (1d / N) + (N * Math.Pow(predictedX - (Sumx / N), 2)) / (N * Sumx_2 - Math.Pow(Sumx, 2)));
 
                                 // The half-width of the interval is t times se times the sX
                                 // factor.
