@@ -506,8 +506,12 @@ namespace Statistics
                     criticalValue1 = zTable.getCriticalValuePPMC(df, 2);
                     alpha = 0.01;
                 }
-                // r counts as significant only when it lies beyond the critical value on the same
-                // side of zero as that value.
+                // The critical value takes the sign of r, so r counts as significant only when it
+                // lies beyond the critical value on its own side of zero.
+                if (correlationCoefficient < 0)
+                {
+                    criticalValue1 = 0 - criticalValue1;
+                }
                 if ((criticalValue1 > 0 && criticalValue1 < correlationCoefficient) || (criticalValue1 < 0 && criticalValue1 > correlationCoefficient))
                 {
                     description = "Reject the null hypothesis.\r\nThere is a significant linear relationship.";
