@@ -169,13 +169,17 @@ namespace Statistics {
                                  " and " + Convert.ToString(Math.Abs(criticalZAlphaTwoTail));
                         }
                         // The t path replaces the critical value and the display line set above.
-                        // Alpha is halved for two tails before the lookup.
+                        // The inverse-t lookup is two-tailed, so alpha is doubled for one tail, and
+                        // the critical value takes the sign of the test value as above.
                         if (checkBox_TestForAMean_UseTValue.Checked) {
-                            if (radioButtonαTwoTails.Checked) {
-                                αValueTailTwo = αValueTailTwo / 2;
+                            if (radioButtonαOneTail.Checked) {
+                                αValueTailTwo = αValueTailTwo * 2;
                             }
                             // Degrees of freedom are n - 1. For example, 26 commuters give 25.
                             criticalAlphaValue = fnc.getInverseStudentT(αValueTailTwo, Convert.ToInt64(testSampleSize - 1));
+                            if (z < 0) { //if test value is in the left tail, make the critical value negative
+                                criticalAlphaValue = 0 - criticalAlphaValue;
+                            }
                             middleTextBox = "Critical Value: " + Convert.ToString(criticalAlphaValue);
                         }
                         #endregion get output for the critical value display

@@ -146,9 +146,9 @@ namespace Statistics
                         }
                         else
                         {
-                            // In t mode, one-tailed and two-tailed both call the same inverse-t
-                            // function with the same arguments.
-                            alpha = fnc.getInverseStudentT(Convert.ToDouble(textBox_TestValuesForTwoMeans_α.Text), degreesOfFreedom);
+                            // The inverse-t function is two-tailed, so a one-tailed test passes
+                            // 2α to put α in one tail.
+                            alpha = fnc.getInverseStudentT(Convert.ToDouble(textBox_TestValuesForTwoMeans_α.Text) * 2, degreesOfFreedom);
                         }
                     }
                     else
