@@ -511,7 +511,7 @@ namespace Statistics
                     {
                         zScore1 = zTable.getValue(zScore1);
                         zScore2 = zTable.getValue(zScore2);
-                        actual = (zScore2 - zScore1);
+                        actual = Math.Abs(zScore2 - zScore1);
                         textBox_CentralLimitTheorem_Answer.Text = Convert.ToString(actual);
                     }
                     catch (Exception e3)
