@@ -833,7 +833,7 @@ namespace Statistics
 
         private void numericUpDown_BinomialDistributionMeanVarianceStandardDeviation_Probability_ValueChanged(object sender, EventArgs e)
         {
-            label_BinomialDistributionMeanVarianceStandardDeviation_Percent.Text = Convert.ToString(numericUpDown_BinomialDistributionMeanVarianceStandardDeviation_Probability.Value);
+            label_BinomialDistributionMeanVarianceStandardDeviation_Percent.Text = Convert.ToString(numericUpDown_BinomialDistributionMeanVarianceStandardDeviation_Probability.Value) + "%";
         }
         
         #endregion
