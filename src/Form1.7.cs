@@ -414,11 +414,11 @@ namespace Statistics
                     // Equal values do not reject.
                     if (criticalValue < testValue)
                     {
-                        answerString = "Reject the null hypothesis.\r\nThere is a significant linear relationship.";
+                        answerString = "Reject the null hypothesis.\r\nThe observed values differ significantly from the expected values.";
                     }
                     else
                     {
-                        answerString = "Do not reject the null hypothesis.\r\nThere is not a significant linear relationship.";
+                        answerString = "Do not reject the null hypothesis.\r\nThe observed values do not differ significantly from the expected values.";
                     }
 
                     // Handle bizarre results that don't seem to be working correctly
@@ -436,15 +436,15 @@ namespace Statistics
                     counter = 0;
                     while (counter < (ulong)textBoxInput.Length)
                     {
-                        // Each value is cut to three decimals by truncation, not rounding. For
-                        // example, 0.1549 displays as 0.154. The sums row below is printed
-                        // untruncated.
-                        textBox_TestForGoodnessOfFit_Answer.Text += "\r\n" + Convert.ToString(Math.Truncate(x2[counter] * 1000) / 1000) +
-                                                                    "\t" + Convert.ToString(Math.Truncate(y2[counter] * 1000) / 1000) +
-                                                                    "\t" + Convert.ToString(Math.Truncate(expected[counter] * 1000) / 1000) +
-                                                                    "\t" + Convert.ToString(Math.Truncate(o_e[counter] * 1000) / 1000) +
-                                                                    "\t" + Convert.ToString(Math.Truncate(o_e2[counter] * 1000) / 1000) +
-                                                                    "\t" + Convert.ToString(Math.Truncate(o_e2_div_e[counter] * 1000) / 1000);
+                        // Each value is cut to three decimals by truncation, not rounding, once float
+                        // noise is rounded away: 0.1549 displays as 0.154 and -2.3999999999999986 as
+                        // -2.4. The sums row below is printed untruncated.
+                        textBox_TestForGoodnessOfFit_Answer.Text += "\r\n" + Convert.ToString(Math.Truncate(Math.Round(x2[counter] * 1000, 6)) / 1000) +
+                                                                    "\t" + Convert.ToString(Math.Truncate(Math.Round(y2[counter] * 1000, 6)) / 1000) +
+                                                                    "\t" + Convert.ToString(Math.Truncate(Math.Round(expected[counter] * 1000, 6)) / 1000) +
+                                                                    "\t" + Convert.ToString(Math.Truncate(Math.Round(o_e[counter] * 1000, 6)) / 1000) +
+                                                                    "\t" + Convert.ToString(Math.Truncate(Math.Round(o_e2[counter] * 1000, 6)) / 1000) +
+                                                                    "\t" + Convert.ToString(Math.Truncate(Math.Round(o_e2_div_e[counter] * 1000, 6)) / 1000);
 
                         counter++;
                     }
