@@ -419,7 +419,7 @@ namespace Statistics {
                 "\r\n\r\nTo get a P-value, look at the normal standard distribution table under the Table menu and " +
                 "find the area under the bell curve for the z-score of the test value. Or you can go to the Standard Normal Distribution tab and type the test value into the text box under the heading \"Find A Z-Score\". If you have a two-tailed test, double the number from the table." +
                 "\r\n\r\nH0: p = (decimal value for probability) not claim\r\nH1: p (<,> or ≠) (decimal value for probability) claim" +
-                "\r\n=: one-tailed test\t<,>, or ≠: two-tailed test", "Help");
+                "\r\n<, >: one-tailed test\t≠: two-tailed test", "Help");
         }
         #endregion
 
@@ -492,12 +492,12 @@ namespace Statistics {
         }
 
         /// <summary>
-        /// displays a message explaining how to use the permutations functions
+        /// displays a message explaining how to use the combinations functions
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         void button_Combination_Help_Click(object sender, EventArgs e) {
-            MessageBox.Show("This function outputs the possible number of permutations possible. " +
+            MessageBox.Show("This function outputs the possible number of combinations possible. " +
                         "The number box on the left indicates how many items there are in the group. The " +
                         "number box on the right indicates how many of those items will appear in each combination. " +
                         "Note: Order is not important for this function.\n\n" +
