@@ -146,9 +146,9 @@ namespace Statistics
                         }
                         else
                         {
-                            // In t mode, one-tailed and two-tailed both call the same inverse-t
-                            // function with the same arguments.
-                            alpha = fnc.getInverseStudentT(Convert.ToDouble(textBox_TestValuesForTwoMeans_α.Text), degreesOfFreedom);
+                            // The inverse-t function is two-tailed, so a one-tailed test passes
+                            // 2α to put α in one tail.
+                            alpha = fnc.getInverseStudentT(Convert.ToDouble(textBox_TestValuesForTwoMeans_α.Text) * 2, degreesOfFreedom);
                         }
                     }
                     else
@@ -506,8 +506,12 @@ namespace Statistics
                     criticalValue1 = zTable.getCriticalValuePPMC(df, 2);
                     alpha = 0.01;
                 }
-                // r counts as significant only when it lies beyond the critical value on the same
-                // side of zero as that value.
+                // The critical value takes the sign of r, so r counts as significant only when it
+                // lies beyond the critical value on its own side of zero.
+                if (correlationCoefficient < 0)
+                {
+                    criticalValue1 = 0 - criticalValue1;
+                }
                 if ((criticalValue1 > 0 && criticalValue1 < correlationCoefficient) || (criticalValue1 < 0 && criticalValue1 > correlationCoefficient))
                 {
                     description = "Reject the null hypothesis.\r\nThere is a significant linear relationship.";
@@ -585,7 +589,7 @@ namespace Statistics
                                 // alpha is replaced by the t critical value for df = n - 2.
                                 alpha = fnc.getInverseStudentT(alpha, df);
 
-                                sX = Math.Sqrt(1 + (1d / N) + (N * (predictedX - (Sumx / N))) / (N * Sumx_2 - Math.Pow(Sumx, 2)));
+                                sX = Math.Sqrt(1 + (1d / N) + (N * Math.Pow(predictedX - (Sumx / N), 2)) / (N * Sumx_2 - Math.Pow(Sumx, 2)));
 
                                 // The half-width of the interval is t times se times the sX
                                 // factor.
@@ -695,7 +699,7 @@ namespace Statistics
             }
         }
         
-        // This event is triggerred when the "Probability that the sum is equal to" numericUpDown value is changed.
+        // This event is triggerred when the "Probability that both dice are equal to" numericUpDown value is changed.
         private void numericUpDown_RollingDiceProbabilities_Equal_ValueChanged(object sender, EventArgs e)
         {
             int equalToCounter = 0;
@@ -707,9 +711,9 @@ namespace Statistics
             {
                 for (int rolltwoCounter = 1; rolltwoCounter <= 6; rolltwoCounter++)
                 {
-                    // For example, a sum of 7 matches six outcomes, giving 6/36 ≈ 0.1667. Values
-                    // below 2 or above 12 give 0/36.
-                    if ((rolloneCounter + rolltwoCounter) == numericUpDown_RollingDiceProbabilities_Equal.Value)
+                    // Only the outcome with both dice showing the value matches, so each value
+                    // from 1 to 6 gives 1/36 ≈ 0.0278.
+                    if (rolloneCounter == numericUpDown_RollingDiceProbabilities_Equal.Value && rolltwoCounter == numericUpDown_RollingDiceProbabilities_Equal.Value)
                     {
                         equalToCounter++;
                     }
