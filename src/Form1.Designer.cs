@@ -717,24 +717,24 @@ namespace Statistics {
             // 
             // label135
             // 
-            this.label135.AutoSize = true;
-            this.label135.Location = new System.Drawing.Point(6, 38);
+            this.label135.Location = new System.Drawing.Point(3, 24);
             this.label135.Name = "label135";
+            this.label135.Size = new System.Drawing.Size(56, 28);
             this.label135.TabIndex = 1;
-            this.label135.Text = "Lower";
+            this.label135.Text = "Lower Value";
             // 
             // label136
             // 
-            this.label136.AutoSize = true;
-            this.label136.Location = new System.Drawing.Point(62, 38);
+            this.label136.Location = new System.Drawing.Point(59, 24);
             this.label136.Name = "label136";
+            this.label136.Size = new System.Drawing.Size(60, 28);
             this.label136.TabIndex = 2;
-            this.label136.Text = "Higher";
+            this.label136.Text = "Higher Value";
             // 
             // label137
             // 
             this.label137.AutoSize = true;
-            this.label137.Location = new System.Drawing.Point(125, 38);
+            this.label137.Location = new System.Drawing.Point(122, 38);
             this.label137.Name = "label137";
             this.label137.TabIndex = 3;
             this.label137.Text = "Frequency";
