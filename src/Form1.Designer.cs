@@ -2177,6 +2177,7 @@ namespace Statistics {
             // 
             this.textBox_TestingTheDifferenceOfMeans_Notes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBox_TestingTheDifferenceOfMeans_Notes.Location = new System.Drawing.Point(6, 19);
+            this.textBox_TestingTheDifferenceOfMeans_Notes.Multiline = true;
             this.textBox_TestingTheDifferenceOfMeans_Notes.Name = "textBox_TestingTheDifferenceOfMeans_Notes";
             this.textBox_TestingTheDifferenceOfMeans_Notes.Size = new System.Drawing.Size(328, 178);
             this.textBox_TestingTheDifferenceOfMeans_Notes.TabIndex = 153;
