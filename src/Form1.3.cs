@@ -536,20 +536,25 @@ namespace Statistics {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         void button_Factorial_Calculate_Click(object sender, EventArgs e) {
-            // Both factorials are converted to Int64 before the arithmetic below.
-            long factorial1 = Convert.ToInt64(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_1.Value)));
-            long factorial2 = Convert.ToInt64(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_2.Value)));
-            #region calcualate sum, difference, factor, quotient
-            long sum = factorial1 + factorial2;
-            long difference = factorial1 - factorial2;
-            UInt64 factor = Convert.ToUInt64(factorial1 * factorial2);
-            // The quotient is computed in double, so unequal factorials give a fraction. For
-            // example, 3! / 5! = 0.05.
-            double quotient = Convert.ToDouble(factorial1) / Convert.ToDouble(factorial2);
-            #endregion
-            textBox_Factorial_Answer.Text = "Sum: " + Convert.ToString(sum) + "\r\n Difference: " + Convert.ToString(difference) +
-                "\r\n Factor: " + Convert.ToString(factor) +
-                                            "\r\n Quotient: " + Convert.ToString(quotient);
+            // Both factorials are converted to Int64 before the arithmetic below. A factorial or a
+            // product beyond the range throws, and the answer box says so.
+            try {
+                long factorial1 = Convert.ToInt64(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_1.Value)));
+                long factorial2 = Convert.ToInt64(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_2.Value)));
+                #region calcualate sum, difference, factor, quotient
+                long sum = factorial1 + factorial2;
+                long difference = factorial1 - factorial2;
+                UInt64 factor = checked(Convert.ToUInt64(factorial1) * Convert.ToUInt64(factorial2));
+                // The quotient is computed in double, so unequal factorials give a fraction. For
+                // example, 3! / 5! = 0.05.
+                double quotient = Convert.ToDouble(factorial1) / Convert.ToDouble(factorial2);
+                #endregion
+                textBox_Factorial_Answer.Text = "Sum: " + Convert.ToString(sum) + "\r\n Difference: " + Convert.ToString(difference) +
+                    "\r\n Factor: " + Convert.ToString(factor) +
+                                                "\r\n Quotient: " + Convert.ToString(quotient);
+            } catch (Exception) {
+                textBox_Factorial_Answer.Text = "Cannot comput these factorials!";
+            }
         }
         #endregion
         #region coefficient of variation

@@ -117,7 +117,8 @@ namespace Statistics
             }
             catch (Exception ee)
             {
-                /* Invalid number somewhere */
+                // fnc.permutation throws when P(n, r) is beyond the UInt64 range.
+                textBox_Permutation_Answer.Text = ("Error: cannot compute P(" + Convert.ToString(numericUpDown_Permutation_numerator.Value) + ", " + Convert.ToString(numericUpDown_Permutation_denominator.Value) + ").\r\nThe answer is too large.");
             }
         }
 
@@ -139,7 +140,7 @@ namespace Statistics
             }
             catch (Exception ee)
             {
-                /* Invalid number somewhere */
+                textBox_Permutation_Answer.Text = ("Error: cannot compute P(" + Convert.ToString(numericUpDown_Permutation_numerator.Value) + ", " + Convert.ToString(numericUpDown_Permutation_denominator.Value) + ").\r\nThe answer is too large.");
             }
         }
 
@@ -161,10 +162,9 @@ namespace Statistics
                     textBox_Combination_Answer.Text = Convert.ToString(result) + " Combinations\r\n\r\n";
 
                     // Sums C(n, r-1) down to C(n, 0) onto C(n, r), giving the number of subsets of
-                    // size at most r. For n=4 and r=2 that is 6+4+1 = 11. When r is 0, denominator
-                    // - 1 wraps around in unsigned arithmetic. Convert.ToInt64 then throws, the
-                    // empty catch swallows it, and only the first line of the answer is shown.
-                    Int64 i = Convert.ToInt64(denominator - 1);
+                    // size at most r. For n=4 and r=2 that is 6+4+1 = 11. The subtraction is signed,
+                    // so when r is 0 the loop does not run.
+                    Int64 i = Convert.ToInt64(denominator) - 1;
                     while (i >= 0)
                     {
                         result += fnc.combination(numerator, Convert.ToUInt64(i));
@@ -197,7 +197,7 @@ namespace Statistics
                     UInt64 result = fnc.combination(numerator, denominator);
                     textBox_Combination_Answer.Text = Convert.ToString(result) + " Combinations\r\n\r\n";
                     
-                    Int64 i = Convert.ToInt64(denominator-1);
+                    Int64 i = Convert.ToInt64(denominator) - 1;
                     while (i >= 0)
                     {
                         result += fnc.combination(numerator, Convert.ToUInt64(i));
@@ -224,9 +224,8 @@ namespace Statistics
                 Int64 sum = (f1 + f2);
                 Int64 diff = Convert.ToInt64(f1 - f2);
                 double quotient = (Convert.ToDouble(f1) / Convert.ToDouble(f2));
-                // f1 * f2 is a signed 64-bit product. Convert.ToUInt64 throws if the product is
-                // negative.
-                UInt64 factor = Convert.ToUInt64(f1 * f2);
+                // f1 * f2 is a checked UInt64 product, so one beyond its range throws.
+                UInt64 factor = checked(Convert.ToUInt64(f1) * Convert.ToUInt64(f2));
                 textBox_Factorial_Answer.Text = ("Sum: " + Convert.ToString(sum) +
                     "\r\n Difference: " + Convert.ToString(diff) +
                     "\r\n Factor: " + Convert.ToString(factor) +
@@ -236,9 +235,16 @@ namespace Statistics
             {
                 textBox_Factorial_Answer.Text = "Cannot comput these factorials!";
             }
-            // This runs outside the try, so an exception here is not caught by this handler. The
-            // box shows only the factorial of the control whose value changed.
-            textBox_Factorial_1.Text = Convert.ToString(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_1.Value)));
+            // The box shows only the factorial of the control whose value changed. Above 20!
+            // fnc.factorial throws, and the box says so.
+            try
+            {
+                textBox_Factorial_1.Text = Convert.ToString(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_1.Value)));
+            }
+            catch (Exception ee)
+            {
+                textBox_Factorial_1.Text = "Cannot compute this factorial!";
+            }
         }
 
         private void numericUpDown_Factorial_2_ValueChanged(object sender, EventArgs e)
@@ -250,7 +256,7 @@ namespace Statistics
                 Int64 sum = (f1+f2);
                 Int64 diff = Convert.ToInt64(f1 - f2);
                 double quotient = (Convert.ToDouble(f1) / Convert.ToDouble(f2));
-                UInt64 factor = Convert.ToUInt64(f1 * f2);
+                UInt64 factor = checked(Convert.ToUInt64(f1) * Convert.ToUInt64(f2));
                 textBox_Factorial_Answer.Text = ("Sum: " + Convert.ToString(sum) + 
                     "\r\n Difference: " + Convert.ToString(diff) + 
                     "\r\n Factor: " + Convert.ToString(factor) + 
@@ -260,7 +266,14 @@ namespace Statistics
             {
                 textBox_Factorial_Answer.Text = "Cannot comput these factorials!";
             }
-            textBox_Factorial_2.Text = Convert.ToString(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_2.Value)));
+            try
+            {
+                textBox_Factorial_2.Text = Convert.ToString(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_2.Value)));
+            }
+            catch (Exception ee)
+            {
+                textBox_Factorial_2.Text = "Cannot compute this factorial!";
+            }
         }
 
         private void button_AreaBetweenTwoZSccores_Calculate_Click(object sender, EventArgs e)

@@ -269,7 +269,7 @@ namespace Statistics
             double Sumx = 0f, Sumy = 0f, Sumx_y = 0f, Sumx_2 = 0f, Sumy_2 = 0f, temp;
             // These are the starting values for the min/max scan of x. The regression line is
             // drawn only between the final minX and maxX.
-            double minX = 9.9999999e+06, maxX = 0f;
+            double minX = 9.9999999e+06, maxX = -9.9999999e+06;
             double correlationCoefficient;
             string description;
             long N = 0;
@@ -398,7 +398,7 @@ namespace Statistics
             string[] couple;
             double[] x, y, uX, uY, sumx_y, sumx2, sumy2;
             double Sumx = 0f, Sumy = 0f, Sumx_y = 0f, Sumx_2 = 0f, Sumy_2 = 0f, temp;
-            double minX = 9.9999999e+06, maxX = 0f;
+            double minX = 9.9999999e+06, maxX = -9.9999999e+06;
             double correlationCoefficient, testValue, criticalValue1;
             string description;
             long N = 0, df;

@@ -375,11 +375,11 @@ namespace Statistics {
         /// <returns></returns>
         public UInt64 factorial(UInt64 input) {
             // The loop counts down from input to 1, so an input of 0 returns 1. Results above 20!
-            // do not fit in UInt64, and in an unchecked context the product wraps.
+            // do not fit in UInt64, and the checked product throws OverflowException for them.
             UInt64 factorialValue = 1;
 
             for (UInt64 factor = input; factor != 0; factor--) {
-                factorialValue *= factor;
+                factorialValue = checked(factorialValue * factor);
             }
 
 
@@ -400,25 +400,39 @@ namespace Statistics {
             return factorialValue;
         }
         /// <summary>
-        /// r must not exceed n, because n - r is unsigned. For example, n=5 and r=2 give 120/6 =
-        /// 20.
+        /// r must not exceed n, because n - r is unsigned. n!/(n - r)! is the product of the r
+        /// factors from n down, so no factorial above 20! is formed: n=5 and r=2 give 5*4 = 20.
+        /// A result beyond UInt64 throws OverflowException.
         /// </summary>
         public ulong permutation(ulong n, ulong r) {
-            return Convert.ToUInt64(factorial(n) / (factorial(n - r)));
+            ulong value = 1;
+            for (ulong factor = n; factor > n - r; factor--) {
+                value = checked(value * factor);
+            }
+            return value;
         }
         /// <summary>
-        /// r must not exceed n. For example, n=5 and r=2 give 120/(6*2) = 10.
+        /// r must not exceed n. After step i the running value is C(n - r + i, i), a whole number,
+        /// so each division is exact: n=5 and r=2 give 4/1 = 4, then 4*5/2 = 10.
         /// </summary>
         public ulong combination(ulong n, ulong r) {
-            return factorial(n) / (factorial(n - r) * factorial(r));
+            ulong value = 1;
+            for (ulong i = 1; i <= r; i++) {
+                value = checked(value * (n - r + i)) / i;
+            }
+            return value;
         }
         public double binomialDistribution(long n, double p, long x) {
             double probability = 0;
             double value = 1 - p;
-            // The factorial ratio is integer division on longs, which is exact because n choose x
-            // is a whole number. This holds while 0 <= x <= n <= 20. For example, n=4, p=0.5 and
-            // x=2 give 6 * 0.25 * 0.25 = 0.375.
-            probability = factorial(n) / (factorial(n - x) * factorial(x)) * Math.Pow(p, x) * Math.Pow(value, (n - x));
+            // n choose x is built as a running product in double, so it does not wrap as n! does
+            // past 20, and it is 0 when x exceeds n. For example, n=4, p=0.5 and x=2 give
+            // 6 * 0.25 * 0.25 = 0.375.
+            double coefficient = 1;
+            for (long i = 1; i <= x; i++) {
+                coefficient = coefficient * (n - x + i) / i;
+            }
+            probability = coefficient * Math.Pow(p, x) * Math.Pow(value, (n - x));
             return probability;
         }
         public double standardNormalDistribution(double x) {
@@ -482,7 +496,10 @@ namespace Statistics {
             }
             gofX += standardNormalDistribution(higherIntergal);
             // The width is recomputed as (higher - lower)/increment2 rather than reusing the step.
-            // With equal limits below the top bound, increment2 stays 0 and the result is NaN.
+            // With equal limits below the top bound, increment2 stays 0 and the area is 0.
+            if (increment2 == 0) {
+                return 0;
+            }
             gofX *= (higherIntergal - lowerIntegral) / (3 * increment2);
             return gofX;
         }

@@ -19,6 +19,13 @@ namespace Statistics.Tests
                 Assert.Equal("5040", form.Text("textBox_Factorial_2"));
                 string answer = form.Text("textBox_Factorial_Answer");
                 Assert.Contains("Sum: 5046\r\n Difference: -5034\r\n Factor: 30240\r\n Quotient: 0.00119047619", answer);
+
+                // 13! · 13! and 21! are beyond UInt64: said so, not wrapped.
+                form.Find<NumericUpDown>("numericUpDown_Factorial_1").Value = 13;
+                form.Find<NumericUpDown>("numericUpDown_Factorial_2").Value = 13;
+                Assert.Equal("Cannot comput these factorials!", form.Text("textBox_Factorial_Answer"));
+                form.Find<NumericUpDown>("numericUpDown_Factorial_1").Value = 21;
+                Assert.Equal("Cannot compute this factorial!", form.Text("textBox_Factorial_1"));
             }
         }
 
@@ -31,6 +38,11 @@ namespace Statistics.Tests
                 form.Find<NumericUpDown>("numericUpDown_Permutation_denominator").Value = 4;
                 // 9 · 8 · 7 · 6
                 Assert.Equal("3024 Permutations", form.Text("textBox_Permutation_Answer"));
+
+                // Past 20 items, where 30! is beyond UInt64: 30 · 29.
+                form.Find<NumericUpDown>("numericUpDown_Permutation_numerator").Value = 30;
+                form.Find<NumericUpDown>("numericUpDown_Permutation_denominator").Value = 2;
+                Assert.Equal("870 Permutations", form.Text("textBox_Permutation_Answer"));
             }
         }
 
@@ -43,6 +55,11 @@ namespace Statistics.Tests
                 form.Find<NumericUpDown>("numericUpDown_Combination_Denominator").Value = 4;
                 // C(9,4) = 126; C(9,0) + … + C(9,4) = 1 + 9 + 36 + 84 + 126 = 256.
                 Assert.Equal("126 Combinations\r\n\r\nPossible combinations up to sets of 4: 256 Combinations", form.Text("textBox_Combination_Answer"));
+
+                // C(30,2) = 435; 435 + 30 + 1 = 466.
+                form.Find<NumericUpDown>("numericUpDown_Combination_Numerator").Value = 30;
+                form.Find<NumericUpDown>("numericUpDown_Combination_Denominator").Value = 2;
+                Assert.Equal("435 Combinations\r\n\r\nPossible combinations up to sets of 2: 466 Combinations", form.Text("textBox_Combination_Answer"));
             }
         }
 
@@ -95,6 +112,12 @@ namespace Statistics.Tests
                 // n = 5, p = 1/2: P(k) = C(5,k)/32 = 1, 5, 10, 10, 5, 1 over 32.
                 Assert.Equal("Exactly 3 Successes: 0.3125\r\nAt Least 3 Successes: 0.5\r\nAt Most 3 Successes: 0.8125" +
                     "\r\nLess Than 3 Successes: 0.5\r\nGreater Than 3 Successes: 0.1875", form.Text("textBox_BinomialDistribution_Answer"));
+
+                // More than 20 trials: C(30,15) / 2^30 = 155117520 / 1073741824.
+                form.Find<NumericUpDown>("numericUpDown_BinomialDistribution_N").Value = 30;
+                form.Find<NumericUpDown>("numericUpDown_BinomialDistribution_X").Value = 15;
+                form.Click("button_BinomialDistribution_Calculate");
+                Assert.StartsWith("Exactly 15 Successes: 0.14446444809", form.Text("textBox_BinomialDistribution_Answer"));
             }
         }
 
