@@ -839,6 +839,13 @@ namespace Statistics
                               {
                                   lineNumber += lineSpace;
                                    draw=5;
+                                  // A full page goes on to a new one, with the y position reset to the top.
+                                  if (lineNumber > page2.Height.Point - lineSpace)
+                                  {
+                                      page2 = pdf.AddPage();
+                                      gfx2 = XGraphics.FromPdfPage(page2);
+                                      lineNumber = 20;
+                                  }
                               }
                               else
                               {
@@ -1061,6 +1068,13 @@ namespace Statistics
                               {
                                   lineNumber += lineSpace;
                                    draw=5;
+                                  // A full page goes on to a new one, as the first file's data does.
+                                  if (lineNumber > page4.Height.Point - lineSpace)
+                                  {
+                                      page4 = pdf.AddPage();
+                                      gfx4 = XGraphics.FromPdfPage(page4);
+                                      lineNumber = 20;
+                                  }
                               }
                               else
                               {
@@ -1262,8 +1276,8 @@ namespace Statistics
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Title="Open File For Analysis.";
-            // InitialDirectory is given this string literally.
-            openFileDialog1.InitialDirectory = @"%USERPROFILE%";
+            // The dialog starts in the user's profile folder.
+            openFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
             openFileDialog1.Filter = "Text File (*.txt)|*.txt|Data File (*.dat)|*.dat|All Files (*.*)|*.*";
             // RestoreDirectory makes the dialog put the process's current directory back after it
             // closes.
@@ -1279,7 +1293,7 @@ namespace Statistics
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Title="Second File For Comparison.";
-            openFileDialog1.InitialDirectory = @"%USERPROFILE%";
+            openFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
             openFileDialog1.Filter = "Text File (*.txt)|*.txt|Data File (*.dat)|*.dat|All Files (*.*)|*.*";
             openFileDialog1.RestoreDirectory = true; // if true, then windows will go back to the file's current  directory
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -1350,7 +1364,7 @@ namespace Statistics
                     {
                         // gets the name of the output file and where the output file should be created
                         SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-                        saveFileDialog1.InitialDirectory = @"%USERPROFILE%";
+                        saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
                         saveFileDialog1.Filter = "Text File (*.txt)|*.txt|Data File (*.dat)|*.dat|Pdf File (*.pdf)|*.pdf";
                         saveFileDialog1.RestoreDirectory = true;
                         // All reading and computing happens only after the user confirms a save
@@ -1761,13 +1775,15 @@ namespace Statistics
                                 // If zTable.getValue throws for this z, for example because it
                                 // falls outside the table, the p-value comes from fnc.getZScore
                                 // instead. Any exception is swallowed here, so the run continues.
+                                // The tail beyond |z| is used, so a second file with the larger mean
+                                // gives the same p-value as the files the other way round.
                                 try
                                 {
-                                    pValue = 1 - zTable.getValue(z);
+                                    pValue = 1 - zTable.getValue(Math.Abs(z));
                                 }
                                 catch (Exception excp)
                                 {
-                                    pValue = 1 - fnc.getZScore(z);
+                                    pValue = 1 - fnc.getZScore(Math.Abs(z));
                                 }
 
                                 // The decision compares pValue directly with α, so a p-value
@@ -1869,11 +1885,10 @@ namespace Statistics
                                 userInput2 = new string[0];
                             }
 
-                            // Path.GetExtension returns the extension with its leading dot,
-                            // exactly as the user typed it. The comparisons below are
-                            // case-sensitive, so any other extension text leads to no file being
-                            // written.
-                            fileExtension = Path.GetExtension(fileName); // gets the user's chosen output's file in order to decide whether
+                            // Path.GetExtension returns the extension with its leading dot. It is
+                            // taken in lower case, so ".TXT" is ".txt"; any other extension text
+                            // leads to no file being written.
+                            fileExtension = Path.GetExtension(fileName).ToLower(); // gets the user's chosen output's file in order to decide whether
                                                                          // or not the file should be created a .txt or a .pdf
 
                             if (fileExtension == ".txt" || fileExtension == ".dat") // txt file

@@ -15,10 +15,15 @@ namespace Statistics.Tests
         // File 1: 2 4 6 8 10 (mean 6, s = √10, n = 5). File 2: 1 2 3 4 (mean 2.5, s² = 5/3, n = 4).
         private static string CreateReport(string extension, params string[] checkBoxes)
         {
+            return CreateReport(new[] { "2", "4", "6", "8", "10" }, new[] { "1", "2", "3", "4" }, extension, checkBoxes);
+        }
+
+        private static string CreateReport(string[] one, string[] two, string extension, params string[] checkBoxes)
+        {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            File.WriteAllLines(Path.Combine(folder, "one.txt"), new[] { "2", "4", "6", "8", "10" });
-            File.WriteAllLines(Path.Combine(folder, "two.txt"), new[] { "1", "2", "3", "4" });
+            File.WriteAllLines(Path.Combine(folder, "one.txt"), one);
+            File.WriteAllLines(Path.Combine(folder, "two.txt"), two);
             string output = Path.Combine(folder, "report" + extension);
 
             using (var form = new GenerateStatisticsFromFile())
@@ -89,6 +94,16 @@ namespace Statistics.Tests
         }
 
         [Fact]
+        public void TextReportRejectsWhenTheSecondMeanIsTheLarger()
+        {
+            // The files swapped: Z = -2.251436, as far into the left tail as the test above is into the right.
+            string[] lines = File.ReadAllLines(CreateReport(new[] { "1", "2", "3", "4" }, new[] { "2", "4", "6", "8", "10" }, ".txt",
+                "checkBox_RejectOrDoNotRejectNullHypothesis"));
+
+            Assert.Contains("If α = 0.05: Reject the null hypothesis. There is enough evidence to supporth the claim that the two means differ.", lines);
+        }
+
+        [Fact]
         public void PdfReportHoldsTheReportText()
         {
             string output = CreateReport(".pdf", "checkBox_Mean", "checkBox_DegreesOfFreedom");
@@ -101,6 +116,22 @@ namespace Statistics.Tests
                 process.WaitForExit();
                 Assert.Contains("Mean: 6", text);
                 Assert.Contains("Degrees of Freedom: 3", text);
+            }
+        }
+
+        [Fact]
+        public void PdfReportGoesOnToANewPageWhenTheDataFillsOne()
+        {
+            // 300 values at six a row take 50 rows, more than one page holds.
+            string[] values = Enumerable.Range(1, 300).Select(i => Convert.ToString(1000 + i)).ToArray();
+            string output = CreateReport(values, new[] { "1", "2", "3", "4" }, ".pdf");
+
+            var info = new ProcessStartInfo("pdftotext", "\"" + output + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process process = Process.Start(info))
+            {
+                string text = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Contains("1300", text);
             }
         }
     }
