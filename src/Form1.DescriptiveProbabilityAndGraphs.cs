@@ -469,7 +469,7 @@ namespace Statistics
         /// <summary>
         /// When the help button is clicked, this method is triggered. It will display a popup with instructions.
         /// </summary>
-        private void _BinomialDistribution_Help_Click(object sender, EventArgs e)
+        private void button_BinomialDistribution_Help_Click(object sender, EventArgs e)
         {
             MessageBox.Show("This function finds the probability of a certain number of successes within a " +
                 "binomial distribution. Remember that in order for a sample distribution to be binomial it must " +

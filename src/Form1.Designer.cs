@@ -24,11 +24,11 @@ namespace Statistics {
         /// </summary>
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
-            this._BinomialDistribution_Help = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
-            this.button9 = new System.Windows.Forms.Button();
-            this.button10 = new System.Windows.Forms.Button();
+            this.button_BinomialDistribution_Help = new System.Windows.Forms.Button();
+            this.button_PercentileValue_Help = new System.Windows.Forms.Button();
+            this.button_TestForAMean_RejectOrDoNotRejectHelp = new System.Windows.Forms.Button();
+            this.button_TestForAMean_RejectOrDoNotRejectClear = new System.Windows.Forms.Button();
+            this.button_ZTestForProportions_Clear = new System.Windows.Forms.Button();
             this.button_ANOVO_Clear = new System.Windows.Forms.Button();
             this.button_ANOVO_Help = new System.Windows.Forms.Button();
             this.button_ANOVO_RenderChart = new System.Windows.Forms.Button();
@@ -51,7 +51,7 @@ namespace Statistics {
             this.button_CentralLimitTheorem_Calculate = new System.Windows.Forms.Button();
             this.button_CentralLimitTheorem_Clear = new System.Windows.Forms.Button();
             this.button_CentralLimitTheorem_Help = new System.Windows.Forms.Button();
-            this.button_ChebyshevsTheorem_ = new System.Windows.Forms.Button();
+            this.button_ChebyshevsTheorem_Clear = new System.Windows.Forms.Button();
             this.button_ChebyshevsTheorem_Calculate = new System.Windows.Forms.Button();
             this.button_ChebyshevsTheorem_Help = new System.Windows.Forms.Button();
             this.button_ChevyshevsTheoremRange_Calculate = new System.Windows.Forms.Button();
@@ -122,7 +122,7 @@ namespace Statistics {
             this.button_Skewness_Clear = new System.Windows.Forms.Button();
             this.button_Skewness_Help = new System.Windows.Forms.Button();
             this.button_StandardDeviation_Clear = new System.Windows.Forms.Button();
-            this.button_StandardDeviation_DisplayMessageBox = new System.Windows.Forms.Button();
+            this.button_StandardDeviation_Calculate = new System.Windows.Forms.Button();
             this.button_StandardDeviation_Help = new System.Windows.Forms.Button();
             this.button_TestForAMean_Clear = new System.Windows.Forms.Button();
             this.button_TestForAMean_Help = new System.Windows.Forms.Button();
@@ -146,7 +146,7 @@ namespace Statistics {
             this.button_ZScore_Help = new System.Windows.Forms.Button();
             this.button_ZTestForProportions_Calculate = new System.Windows.Forms.Button();
             this.button_ZTestForProportions_Help = new System.Windows.Forms.Button();
-            this.buttonForTabPage4 = new System.Windows.Forms.Button();
+            this.button_TestForAMean_Calculate = new System.Windows.Forms.Button();
             this.chart_ANOVO = new System.Windows.Forms.DataVisualization.Charting.Chart();
             this.chart_BarChart = new System.Windows.Forms.DataVisualization.Charting.Chart();
             this.chart_CorrelationAndRegression = new System.Windows.Forms.DataVisualization.Charting.Chart();
@@ -423,7 +423,7 @@ namespace Statistics {
             this.tabPage15 = new System.Windows.Forms.TabPage();
             this.tabPage16 = new System.Windows.Forms.TabPage();
             this.tabPageProbability = new System.Windows.Forms.TabPage();
-            this.textBox__ChebyshevsTheorem_ValuesInInterval = new System.Windows.Forms.TextBox();
+            this.textBox_ChebyshevsTheorem_ValuesInInterval = new System.Windows.Forms.TextBox();
             this.textBox_ANOVO_Input = new System.Windows.Forms.TextBox();
             this.textBox_ANOVO_Title = new System.Windows.Forms.TextBox();
             this.textBox_AreaBetweenTwoZSccores_1 = new System.Windows.Forms.TextBox();
@@ -556,11 +556,11 @@ namespace Statistics {
             this.textBox_ZTestForProportions_SampleProportion = new System.Windows.Forms.TextBox();
             this.textBox_ZTestForProportions_SampleSize = new System.Windows.Forms.TextBox();
             this.textBox_ZTestForProportions_α = new System.Windows.Forms.TextBox();
-            this.textBoxAverageForPage4 = new System.Windows.Forms.TextBox();
-            this.textBoxSampleAverageForTabPage4 = new System.Windows.Forms.TextBox();
-            this.textBoxSampleSizeForTabPage4 = new System.Windows.Forms.TextBox();
-            this.textBoxStandardDeviationForTabPage4 = new System.Windows.Forms.TextBox();
-            this.textBoxTailSizeForTabPage4 = new System.Windows.Forms.TextBox();
+            this.textBox_TestForAMean_Average = new System.Windows.Forms.TextBox();
+            this.textBox_TestForAMean_SampleAverage = new System.Windows.Forms.TextBox();
+            this.textBox_TestForAMean_SampleSize = new System.Windows.Forms.TextBox();
+            this.textBox_TestForAMean_StandardDeviation = new System.Windows.Forms.TextBox();
+            this.textBox_TestForAMean_TailSize = new System.Windows.Forms.TextBox();
             this.trackBar_CoefficientOfDetermination_Input = new System.Windows.Forms.TrackBar();
             this.trackBar_ConfidenceIntervalWhenStandardDeviationIsKnown_Confidence = new System.Windows.Forms.TrackBar();
             this.trackBar_MinimumSampleSize_ConfidenceInterval = new System.Windows.Forms.TrackBar();
@@ -1209,13 +1209,13 @@ namespace Statistics {
             this.label147.TabIndex = 50;
             this.label147.Text = "Population Mean (µ)";
             // 
-            // textBoxAverageForPage4
+            // textBox_TestForAMean_Average
             // 
-            this.textBoxAverageForPage4.Location = new System.Drawing.Point(150, 19);
-            this.textBoxAverageForPage4.Name = "textBoxAverageForPage4";
-            this.textBoxAverageForPage4.Size = new System.Drawing.Size(80, 20);
-            this.textBoxAverageForPage4.TabIndex = 51;
-            this.textBoxAverageForPage4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
+            this.textBox_TestForAMean_Average.Location = new System.Drawing.Point(150, 19);
+            this.textBox_TestForAMean_Average.Name = "textBox_TestForAMean_Average";
+            this.textBox_TestForAMean_Average.Size = new System.Drawing.Size(80, 20);
+            this.textBox_TestForAMean_Average.TabIndex = 51;
+            this.textBox_TestForAMean_Average.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
             // 
             // label148
             // 
@@ -1225,13 +1225,13 @@ namespace Statistics {
             this.label148.TabIndex = 52;
             this.label148.Text = "Sample Mean (x̄)";
             // 
-            // textBoxSampleAverageForTabPage4
+            // textBox_TestForAMean_SampleAverage
             // 
-            this.textBoxSampleAverageForTabPage4.Location = new System.Drawing.Point(150, 45);
-            this.textBoxSampleAverageForTabPage4.Name = "textBoxSampleAverageForTabPage4";
-            this.textBoxSampleAverageForTabPage4.Size = new System.Drawing.Size(80, 20);
-            this.textBoxSampleAverageForTabPage4.TabIndex = 53;
-            this.textBoxSampleAverageForTabPage4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
+            this.textBox_TestForAMean_SampleAverage.Location = new System.Drawing.Point(150, 45);
+            this.textBox_TestForAMean_SampleAverage.Name = "textBox_TestForAMean_SampleAverage";
+            this.textBox_TestForAMean_SampleAverage.Size = new System.Drawing.Size(80, 20);
+            this.textBox_TestForAMean_SampleAverage.TabIndex = 53;
+            this.textBox_TestForAMean_SampleAverage.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
             // 
             // label149
             // 
@@ -1241,13 +1241,13 @@ namespace Statistics {
             this.label149.TabIndex = 54;
             this.label149.Text = "Standard Deviation";
             // 
-            // textBoxStandardDeviationForTabPage4
+            // textBox_TestForAMean_StandardDeviation
             // 
-            this.textBoxStandardDeviationForTabPage4.Location = new System.Drawing.Point(150, 71);
-            this.textBoxStandardDeviationForTabPage4.Name = "textBoxStandardDeviationForTabPage4";
-            this.textBoxStandardDeviationForTabPage4.Size = new System.Drawing.Size(80, 20);
-            this.textBoxStandardDeviationForTabPage4.TabIndex = 55;
-            this.textBoxStandardDeviationForTabPage4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
+            this.textBox_TestForAMean_StandardDeviation.Location = new System.Drawing.Point(150, 71);
+            this.textBox_TestForAMean_StandardDeviation.Name = "textBox_TestForAMean_StandardDeviation";
+            this.textBox_TestForAMean_StandardDeviation.Size = new System.Drawing.Size(80, 20);
+            this.textBox_TestForAMean_StandardDeviation.TabIndex = 55;
+            this.textBox_TestForAMean_StandardDeviation.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
             // 
             // label150
             // 
@@ -1257,13 +1257,13 @@ namespace Statistics {
             this.label150.TabIndex = 56;
             this.label150.Text = "Sample Size (n)";
             // 
-            // textBoxSampleSizeForTabPage4
+            // textBox_TestForAMean_SampleSize
             // 
-            this.textBoxSampleSizeForTabPage4.Location = new System.Drawing.Point(150, 97);
-            this.textBoxSampleSizeForTabPage4.Name = "textBoxSampleSizeForTabPage4";
-            this.textBoxSampleSizeForTabPage4.Size = new System.Drawing.Size(80, 20);
-            this.textBoxSampleSizeForTabPage4.TabIndex = 57;
-            this.textBoxSampleSizeForTabPage4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
+            this.textBox_TestForAMean_SampleSize.Location = new System.Drawing.Point(150, 97);
+            this.textBox_TestForAMean_SampleSize.Name = "textBox_TestForAMean_SampleSize";
+            this.textBox_TestForAMean_SampleSize.Size = new System.Drawing.Size(80, 20);
+            this.textBox_TestForAMean_SampleSize.TabIndex = 57;
+            this.textBox_TestForAMean_SampleSize.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
             // 
             // label151
             // 
@@ -1273,13 +1273,13 @@ namespace Statistics {
             this.label151.TabIndex = 58;
             this.label151.Text = "α";
             // 
-            // textBoxTailSizeForTabPage4
+            // textBox_TestForAMean_TailSize
             // 
-            this.textBoxTailSizeForTabPage4.Location = new System.Drawing.Point(150, 123);
-            this.textBoxTailSizeForTabPage4.Name = "textBoxTailSizeForTabPage4";
-            this.textBoxTailSizeForTabPage4.Size = new System.Drawing.Size(80, 20);
-            this.textBoxTailSizeForTabPage4.TabIndex = 59;
-            this.textBoxTailSizeForTabPage4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
+            this.textBox_TestForAMean_TailSize.Location = new System.Drawing.Point(150, 123);
+            this.textBox_TestForAMean_TailSize.Name = "textBox_TestForAMean_TailSize";
+            this.textBox_TestForAMean_TailSize.Size = new System.Drawing.Size(80, 20);
+            this.textBox_TestForAMean_TailSize.TabIndex = 59;
+            this.textBox_TestForAMean_TailSize.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.testingForAMean_KeyPress);
             // 
             // radioButtonαOneTail
             // 
@@ -1319,15 +1319,15 @@ namespace Statistics {
             this.textBox_TestingForAMean_Answer.Size = new System.Drawing.Size(318, 292);
             this.textBox_TestingForAMean_Answer.TabIndex = 63;
             // 
-            // buttonForTabPage4
+            // button_TestForAMean_Calculate
             // 
-            this.buttonForTabPage4.Location = new System.Drawing.Point(6, 500);
-            this.buttonForTabPage4.Name = "buttonForTabPage4";
-            this.buttonForTabPage4.Size = new System.Drawing.Size(75, 23);
-            this.buttonForTabPage4.TabIndex = 64;
-            this.buttonForTabPage4.Text = "Calculate";
-            this.buttonForTabPage4.UseVisualStyleBackColor = true;
-            this.buttonForTabPage4.Click += new System.EventHandler(this.buttonForTabPage4_Click);
+            this.button_TestForAMean_Calculate.Location = new System.Drawing.Point(6, 500);
+            this.button_TestForAMean_Calculate.Name = "button_TestForAMean_Calculate";
+            this.button_TestForAMean_Calculate.Size = new System.Drawing.Size(75, 23);
+            this.button_TestForAMean_Calculate.TabIndex = 64;
+            this.button_TestForAMean_Calculate.Text = "Calculate";
+            this.button_TestForAMean_Calculate.UseVisualStyleBackColor = true;
+            this.button_TestForAMean_Calculate.Click += new System.EventHandler(this.button_TestForAMean_Calculate_Click);
             // 
             // button_TestForAMean_Clear
             // 
@@ -1352,20 +1352,20 @@ namespace Statistics {
             // groupBox31
             // 
             this.groupBox31.Controls.Add(this.label147);
-            this.groupBox31.Controls.Add(this.textBoxAverageForPage4);
+            this.groupBox31.Controls.Add(this.textBox_TestForAMean_Average);
             this.groupBox31.Controls.Add(this.label148);
-            this.groupBox31.Controls.Add(this.textBoxSampleAverageForTabPage4);
+            this.groupBox31.Controls.Add(this.textBox_TestForAMean_SampleAverage);
             this.groupBox31.Controls.Add(this.label149);
-            this.groupBox31.Controls.Add(this.textBoxStandardDeviationForTabPage4);
+            this.groupBox31.Controls.Add(this.textBox_TestForAMean_StandardDeviation);
             this.groupBox31.Controls.Add(this.label150);
-            this.groupBox31.Controls.Add(this.textBoxSampleSizeForTabPage4);
+            this.groupBox31.Controls.Add(this.textBox_TestForAMean_SampleSize);
             this.groupBox31.Controls.Add(this.label151);
-            this.groupBox31.Controls.Add(this.textBoxTailSizeForTabPage4);
+            this.groupBox31.Controls.Add(this.textBox_TestForAMean_TailSize);
             this.groupBox31.Controls.Add(this.radioButtonαOneTail);
             this.groupBox31.Controls.Add(this.radioButtonαTwoTails);
             this.groupBox31.Controls.Add(this.checkBox_TestForAMean_UseTValue);
             this.groupBox31.Controls.Add(this.textBox_TestingForAMean_Answer);
-            this.groupBox31.Controls.Add(this.buttonForTabPage4);
+            this.groupBox31.Controls.Add(this.button_TestForAMean_Calculate);
             this.groupBox31.Controls.Add(this.button_TestForAMean_Clear);
             this.groupBox31.Controls.Add(this.button_TestForAMean_Help);
             this.groupBox31.Location = new System.Drawing.Point(3, 3);
@@ -1426,25 +1426,25 @@ namespace Statistics {
             this.button_TestForAMean_RejectOrDoNotRejectCalculate.UseVisualStyleBackColor = true;
             this.button_TestForAMean_RejectOrDoNotRejectCalculate.Click += new System.EventHandler(this.button_TestForAMean_RejectOrDoNotRejectCalculate_Click);
             // 
-            // button9
+            // button_TestForAMean_RejectOrDoNotRejectClear
             // 
-            this.button9.Location = new System.Drawing.Point(85, 165);
-            this.button9.Name = "button9";
-            this.button9.Size = new System.Drawing.Size(60, 23);
-            this.button9.TabIndex = 74;
-            this.button9.Text = "Clear";
-            this.button9.UseVisualStyleBackColor = true;
-            this.button9.Click += new System.EventHandler(this.button9_Click);
+            this.button_TestForAMean_RejectOrDoNotRejectClear.Location = new System.Drawing.Point(85, 165);
+            this.button_TestForAMean_RejectOrDoNotRejectClear.Name = "button_TestForAMean_RejectOrDoNotRejectClear";
+            this.button_TestForAMean_RejectOrDoNotRejectClear.Size = new System.Drawing.Size(60, 23);
+            this.button_TestForAMean_RejectOrDoNotRejectClear.TabIndex = 74;
+            this.button_TestForAMean_RejectOrDoNotRejectClear.Text = "Clear";
+            this.button_TestForAMean_RejectOrDoNotRejectClear.UseVisualStyleBackColor = true;
+            this.button_TestForAMean_RejectOrDoNotRejectClear.Click += new System.EventHandler(this.button_TestForAMean_RejectOrDoNotRejectClear_Click);
             // 
-            // button3
+            // button_TestForAMean_RejectOrDoNotRejectHelp
             // 
-            this.button3.Location = new System.Drawing.Point(149, 165);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(60, 23);
-            this.button3.TabIndex = 75;
-            this.button3.Text = "Help";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.button_TestForAMean_RejectOrDoNotRejectHelp.Location = new System.Drawing.Point(149, 165);
+            this.button_TestForAMean_RejectOrDoNotRejectHelp.Name = "button_TestForAMean_RejectOrDoNotRejectHelp";
+            this.button_TestForAMean_RejectOrDoNotRejectHelp.Size = new System.Drawing.Size(60, 23);
+            this.button_TestForAMean_RejectOrDoNotRejectHelp.TabIndex = 75;
+            this.button_TestForAMean_RejectOrDoNotRejectHelp.Text = "Help";
+            this.button_TestForAMean_RejectOrDoNotRejectHelp.UseVisualStyleBackColor = true;
+            this.button_TestForAMean_RejectOrDoNotRejectHelp.Click += new System.EventHandler(this.button_TestForAMean_RejectOrDoNotRejectHelp_Click);
             // 
             // groupBox33
             // 
@@ -1454,8 +1454,8 @@ namespace Statistics {
             this.groupBox33.Controls.Add(this.textBox_TestForAMean_α);
             this.groupBox33.Controls.Add(this.textBox_TestForAMean_Answer);
             this.groupBox33.Controls.Add(this.button_TestForAMean_RejectOrDoNotRejectCalculate);
-            this.groupBox33.Controls.Add(this.button9);
-            this.groupBox33.Controls.Add(this.button3);
+            this.groupBox33.Controls.Add(this.button_TestForAMean_RejectOrDoNotRejectClear);
+            this.groupBox33.Controls.Add(this.button_TestForAMean_RejectOrDoNotRejectHelp);
             this.groupBox33.Location = new System.Drawing.Point(336, 3);
             this.groupBox33.Name = "groupBox33";
             this.groupBox33.Size = new System.Drawing.Size(320, 200);
@@ -1574,15 +1574,15 @@ namespace Statistics {
             this.button_ZTestForProportions_Calculate.UseVisualStyleBackColor = true;
             this.button_ZTestForProportions_Calculate.Click += new System.EventHandler(this.button_ZTestForProportions_Calculate_Click);
             // 
-            // button10
+            // button_ZTestForProportions_Clear
             // 
-            this.button10.Location = new System.Drawing.Point(85, 500);
-            this.button10.Name = "button10";
-            this.button10.Size = new System.Drawing.Size(60, 23);
-            this.button10.TabIndex = 90;
-            this.button10.Text = "Clear";
-            this.button10.UseVisualStyleBackColor = true;
-            this.button10.Click += new System.EventHandler(this.button10_Click);
+            this.button_ZTestForProportions_Clear.Location = new System.Drawing.Point(85, 500);
+            this.button_ZTestForProportions_Clear.Name = "button_ZTestForProportions_Clear";
+            this.button_ZTestForProportions_Clear.Size = new System.Drawing.Size(60, 23);
+            this.button_ZTestForProportions_Clear.TabIndex = 90;
+            this.button_ZTestForProportions_Clear.Text = "Clear";
+            this.button_ZTestForProportions_Clear.UseVisualStyleBackColor = true;
+            this.button_ZTestForProportions_Clear.Click += new System.EventHandler(this.button_ZTestForProportions_Clear_Click);
             // 
             // button_ZTestForProportions_Help
             // 
@@ -1609,7 +1609,7 @@ namespace Statistics {
             this.groupBox34.Controls.Add(this.radioButton_ZTestForProportions_αTwoTails);
             this.groupBox34.Controls.Add(this.textBox_ZTestForProportions_Answer);
             this.groupBox34.Controls.Add(this.button_ZTestForProportions_Calculate);
-            this.groupBox34.Controls.Add(this.button10);
+            this.groupBox34.Controls.Add(this.button_ZTestForProportions_Clear);
             this.groupBox34.Controls.Add(this.button_ZTestForProportions_Help);
             this.groupBox34.Location = new System.Drawing.Point(660, 3);
             this.groupBox34.Name = "groupBox34";
@@ -2831,11 +2831,11 @@ namespace Statistics {
 
         #endregion
 
-        private System.Windows.Forms.Button _BinomialDistribution_Help;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button9;
-        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.Button button_BinomialDistribution_Help;
+        private System.Windows.Forms.Button button_PercentileValue_Help;
+        private System.Windows.Forms.Button button_TestForAMean_RejectOrDoNotRejectHelp;
+        private System.Windows.Forms.Button button_TestForAMean_RejectOrDoNotRejectClear;
+        private System.Windows.Forms.Button button_ZTestForProportions_Clear;
         private System.Windows.Forms.Button button_ANOVO_Clear;
         private System.Windows.Forms.Button button_ANOVO_Help;
         private System.Windows.Forms.Button button_ANOVO_RenderChart;
@@ -2858,7 +2858,7 @@ namespace Statistics {
         private System.Windows.Forms.Button button_CentralLimitTheorem_Calculate;
         private System.Windows.Forms.Button button_CentralLimitTheorem_Clear;
         private System.Windows.Forms.Button button_CentralLimitTheorem_Help;
-        private System.Windows.Forms.Button button_ChebyshevsTheorem_;
+        private System.Windows.Forms.Button button_ChebyshevsTheorem_Clear;
         private System.Windows.Forms.Button button_ChebyshevsTheorem_Calculate;
         private System.Windows.Forms.Button button_ChebyshevsTheorem_Help;
         private System.Windows.Forms.Button button_ChevyshevsTheoremRange_Calculate;
@@ -2929,7 +2929,7 @@ namespace Statistics {
         private System.Windows.Forms.Button button_Skewness_Clear;
         private System.Windows.Forms.Button button_Skewness_Help;
         private System.Windows.Forms.Button button_StandardDeviation_Clear;
-        private System.Windows.Forms.Button button_StandardDeviation_DisplayMessageBox;
+        private System.Windows.Forms.Button button_StandardDeviation_Calculate;
         private System.Windows.Forms.Button button_StandardDeviation_Help;
         private System.Windows.Forms.Button button_TestForAMean_Clear;
         private System.Windows.Forms.Button button_TestForAMean_Help;
@@ -2953,7 +2953,7 @@ namespace Statistics {
         private System.Windows.Forms.Button button_ZScore_Help;
         private System.Windows.Forms.Button button_ZTestForProportions_Calculate;
         private System.Windows.Forms.Button button_ZTestForProportions_Help;
-        private System.Windows.Forms.Button buttonForTabPage4;
+        private System.Windows.Forms.Button button_TestForAMean_Calculate;
         private System.Windows.Forms.DataVisualization.Charting.Chart chart_ANOVO;
         private System.Windows.Forms.DataVisualization.Charting.Chart chart_BarChart;
         private System.Windows.Forms.DataVisualization.Charting.Chart chart_CorrelationAndRegression;
@@ -3230,7 +3230,7 @@ namespace Statistics {
         private System.Windows.Forms.TabPage tabPage15;
         private System.Windows.Forms.TabPage tabPage16;
         private System.Windows.Forms.TabPage tabPageProbability;
-        private System.Windows.Forms.TextBox textBox__ChebyshevsTheorem_ValuesInInterval;
+        private System.Windows.Forms.TextBox textBox_ChebyshevsTheorem_ValuesInInterval;
         private System.Windows.Forms.TextBox textBox_ANOVO_Input;
         private System.Windows.Forms.TextBox textBox_ANOVO_Title;
         private System.Windows.Forms.TextBox textBox_AreaBetweenTwoZSccores_1;
@@ -3363,11 +3363,11 @@ namespace Statistics {
         private System.Windows.Forms.TextBox textBox_ZTestForProportions_SampleProportion;
         private System.Windows.Forms.TextBox textBox_ZTestForProportions_SampleSize;
         private System.Windows.Forms.TextBox textBox_ZTestForProportions_α;
-        private System.Windows.Forms.TextBox textBoxAverageForPage4;
-        private System.Windows.Forms.TextBox textBoxSampleAverageForTabPage4;
-        private System.Windows.Forms.TextBox textBoxSampleSizeForTabPage4;
-        private System.Windows.Forms.TextBox textBoxStandardDeviationForTabPage4;
-        private System.Windows.Forms.TextBox textBoxTailSizeForTabPage4;
+        private System.Windows.Forms.TextBox textBox_TestForAMean_Average;
+        private System.Windows.Forms.TextBox textBox_TestForAMean_SampleAverage;
+        private System.Windows.Forms.TextBox textBox_TestForAMean_SampleSize;
+        private System.Windows.Forms.TextBox textBox_TestForAMean_StandardDeviation;
+        private System.Windows.Forms.TextBox textBox_TestForAMean_TailSize;
         private System.Windows.Forms.TrackBar trackBar_CoefficientOfDetermination_Input;
         private System.Windows.Forms.TrackBar trackBar_ConfidenceIntervalWhenStandardDeviationIsKnown_Confidence;
         private System.Windows.Forms.TrackBar trackBar_MinimumSampleSize_ConfidenceInterval;

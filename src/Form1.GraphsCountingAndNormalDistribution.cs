@@ -456,7 +456,7 @@ namespace Statistics
             }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void button_PercentileValue_Calculate_Click(object sender, EventArgs e)
         {
             if ((textBox_PercentileValue_StandardDeviation.Text != "") && (textBox_PercentileValue_Percentile.Text != "") && (textBox_PercentileValue_Average.Text != ""))
             {
@@ -605,7 +605,7 @@ namespace Statistics
             textBox_FindAZScore_Answer.Text = String.Empty;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_PercentileValue_Help_Click(object sender, EventArgs e)
         {
             MessageBox.Show("This function returns a value equivalent to a certain percentile given the mean and the standard deviation.\r\n\r\nExample question: The average test score for a specific test is 835. The standard deviation is 49. Find the score for the 90th percentile.\r\n\r\nAnswer: 898.21", "Help");
         }

@@ -47,7 +47,7 @@ namespace Statistics {
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void buttonForTabPage4_Click(object sender, EventArgs e) {
+        void button_TestForAMean_Calculate_Click(object sender, EventArgs e) {
             double z = 0;
             double testMean, testStandardDeviation, testSampleMean, criticalZAlphaTwoTail = 0, criticalAlphaValue = 0;
             double αValueTailTwo;
@@ -56,25 +56,25 @@ namespace Statistics {
 
 
             // If any of the five boxes is empty, nothing happens and no message is shown.
-            if ((textBoxAverageForPage4.Text != "") && (textBoxStandardDeviationForTabPage4.Text != "") && (textBoxSampleAverageForTabPage4.Text != "") && (textBoxSampleSizeForTabPage4.Text != "") && (textBoxTailSizeForTabPage4.Text != "")) {
+            if ((textBox_TestForAMean_Average.Text != "") && (textBox_TestForAMean_StandardDeviation.Text != "") && (textBox_TestForAMean_SampleAverage.Text != "") && (textBox_TestForAMean_SampleSize.Text != "") && (textBox_TestForAMean_TailSize.Text != "")) {
                 try {
 
 
                     // Alpha is checked first, before any other box is converted. Values from 0 to
                     // 1 inclusive pass. Text that is not a number throws here and lands in the
                     // catch below.
-                    if ((Convert.ToDouble(textBoxTailSizeForTabPage4.Text) > 1) || (Convert.ToDouble(textBoxTailSizeForTabPage4.Text) < 0)) { //if the alpha value is not between 0 and 1, error is given
+                    if ((Convert.ToDouble(textBox_TestForAMean_TailSize.Text) > 1) || (Convert.ToDouble(textBox_TestForAMean_TailSize.Text) < 0)) { //if the alpha value is not between 0 and 1, error is given
                         textBox_TestingForAMean_Answer.Text = "Error: All input must be in numeric format. α value must be less than 1 and greater than 0.";
                     } else { //else, convert the text box text to doubles and proceed
 
                         #region convert and set input values
-                        testMean = Convert.ToDouble(textBoxAverageForPage4.Text);
-                        testStandardDeviation = Convert.ToDouble(textBoxStandardDeviationForTabPage4.Text);
-                        testSampleMean = Convert.ToDouble(textBoxSampleAverageForTabPage4.Text);
+                        testMean = Convert.ToDouble(textBox_TestForAMean_Average.Text);
+                        testStandardDeviation = Convert.ToDouble(textBox_TestForAMean_StandardDeviation.Text);
+                        testSampleMean = Convert.ToDouble(textBox_TestForAMean_SampleAverage.Text);
                         // Sample size is parsed as an unsigned integer, so text such as "-5" or
                         // "2.5" throws and is reported through the catch.
-                        testSampleSize = Convert.ToUInt64(textBoxSampleSizeForTabPage4.Text);
-                        αValueTailTwo = Convert.ToDouble(textBoxTailSizeForTabPage4.Text);
+                        testSampleSize = Convert.ToUInt64(textBox_TestForAMean_SampleSize.Text);
+                        αValueTailTwo = Convert.ToDouble(textBox_TestForAMean_TailSize.Text);
                         criticalZAlphaTwoTail = 0;
                         criticalAlphaValue = 0;
                         #endregion
@@ -223,11 +223,11 @@ namespace Statistics {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         void button_TestForAMean_Clear_Click(object sender, EventArgs e) {
-            textBoxAverageForPage4.Text = String.Empty;
-            textBoxSampleAverageForTabPage4.Text = String.Empty;
-            textBoxSampleSizeForTabPage4.Text = String.Empty;
-            textBoxStandardDeviationForTabPage4.Text = String.Empty;
-            textBoxTailSizeForTabPage4.Text = String.Empty;
+            textBox_TestForAMean_Average.Text = String.Empty;
+            textBox_TestForAMean_SampleAverage.Text = String.Empty;
+            textBox_TestForAMean_SampleSize.Text = String.Empty;
+            textBox_TestForAMean_StandardDeviation.Text = String.Empty;
+            textBox_TestForAMean_TailSize.Text = String.Empty;
             textBox_TestingForAMean_Answer.Text = String.Empty;
         }
 
@@ -276,7 +276,7 @@ namespace Statistics {
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button3_Click(object sender, EventArgs e) {
+        private void button_TestForAMean_RejectOrDoNotRejectHelp_Click(object sender, EventArgs e) {
             MessageBox.Show("This function uses the P-value to determine if a hypothesis should be rejected or not.\r\n\r\n" +
                                 "Example question: If the P-value is 0.0583 and the alpha value is 0.01, should the null hypothesis be rejected on the basis of those values for a two-tailed test?, two-tailed test", "help");
         }
@@ -423,8 +423,8 @@ namespace Statistics {
         }
         #endregion
 
-        #region Clear Test for a Mean
-        void button9_Click(object sender, EventArgs e) {
+        #region Clear Reject or Do Not Reject the Null Hypothesis
+        void button_TestForAMean_RejectOrDoNotRejectClear_Click(object sender, EventArgs e) {
             textBox_TestForAMean_PValue.Text = String.Empty;
             textBox_TestForAMean_α.Text = String.Empty;
             textBox_TestForAMean_Answer.Text = String.Empty;
@@ -432,7 +432,7 @@ namespace Statistics {
         #endregion
 
         #region Clear ZTestForProportions
-        void button10_Click(object sender, EventArgs e) {
+        void button_ZTestForProportions_Clear_Click(object sender, EventArgs e) {
             textBox_ZTestForProportions_SampleProportion.Text = String.Empty;
             textBox_ZTestForProportions_SampleSize.Text = String.Empty;
             textBox_ZTestForProportions_α.Text = String.Empty;
@@ -619,12 +619,12 @@ namespace Statistics {
         /// <param name="e"></param>
         void button_ChebyshevsTheorem_Calculate_Click(object sender, EventArgs e) {
             // All five boxes must be filled in, or nothing happens.
-            if ((textBox_ChebyshevsTheorem_SampleNumber.Text != "" && textBox_ChebyshevsTheorem_Mean.Text != "" && textBox__ChebyshevsTheorem_ValuesInInterval.Text != "" &&
+            if ((textBox_ChebyshevsTheorem_SampleNumber.Text != "" && textBox_ChebyshevsTheorem_Mean.Text != "" && textBox_ChebyshevsTheorem_ValuesInInterval.Text != "" &&
                textBox_ChebyshevsTheorem_UpperLimitOfInterval.Text != "") && textBox_ChebyshevsTheorem_UpperLimitNewInterval.Text != "") {
                 try { //convert numbers in text boxes
                     double numSample = Convert.ToDouble(textBox_ChebyshevsTheorem_SampleNumber.Text);
                     double mean = Convert.ToDouble(textBox_ChebyshevsTheorem_Mean.Text);
-                    double valuesInInterval = Convert.ToDouble(textBox__ChebyshevsTheorem_ValuesInInterval.Text);
+                    double valuesInInterval = Convert.ToDouble(textBox_ChebyshevsTheorem_ValuesInInterval.Text);
                     double upperLimitInterval = Convert.ToDouble(textBox_ChebyshevsTheorem_UpperLimitOfInterval.Text);
                     double upperLimitNewInterval = Convert.ToDouble(textBox_ChebyshevsTheorem_UpperLimitNewInterval.Text);
                     #region set variables
@@ -658,10 +658,10 @@ namespace Statistics {
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void button_ChebyshevsTheorem__Click(object sender, EventArgs e) {
+        void button_ChebyshevsTheorem_Clear_Click(object sender, EventArgs e) {
             textBox_ChebyshevsTheorem_SampleNumber.Text = String.Empty;
             textBox_ChebyshevsTheorem_Mean.Text = String.Empty;
-            textBox__ChebyshevsTheorem_ValuesInInterval.Text = String.Empty;
+            textBox_ChebyshevsTheorem_ValuesInInterval.Text = String.Empty;
             textBox_ChebyshevsTheorem_UpperLimitOfInterval.Text = String.Empty;
             textBox_ChebyshevsTheorem_UpperLimitNewInterval.Text = String.Empty;
             textBox_ChebyshevsTheorem_Answer.Text = String.Empty;
@@ -691,7 +691,7 @@ namespace Statistics {
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void button_StandardDeviation_DisplayMessageBox_Click(object sender, EventArgs e) {
+        void button_StandardDeviation_Calculate_Click(object sender, EventArgs e) {
             string[] tempInput;
             double[] sortedInputArray;
             double mean = 0, sum = 0;

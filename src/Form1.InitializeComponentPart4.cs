@@ -283,7 +283,7 @@ namespace Statistics
             this.groupBox15.Controls.Add(this.numericUpDown_BinomialDistribution_X);
             this.groupBox15.Controls.Add(this.numericUpDown_BinomialDistribution_N);
             this.groupBox15.Controls.Add(this.label_BinomialDistribution_Probability);
-            this.groupBox15.Controls.Add(this._BinomialDistribution_Help);
+            this.groupBox15.Controls.Add(this.button_BinomialDistribution_Help);
             this.groupBox15.Controls.Add(this.button_BinomialDistribution_Clear);
             this.groupBox15.Controls.Add(this.button_BinomialDistribution_Calculate);
             this.groupBox15.Controls.Add(this.label37);
@@ -334,15 +334,15 @@ namespace Statistics
             this.label_BinomialDistribution_Probability.TabIndex = 44;
             this.label_BinomialDistribution_Probability.Text = "0%";
             //
-            //_BinomialDistribution_Help
+            //button_BinomialDistribution_Help
             //
-            this._BinomialDistribution_Help.Location = new System.Drawing.Point(164, 245);
-            this._BinomialDistribution_Help.Name = "_BinomialDistribution_Help";
-            this._BinomialDistribution_Help.Size = new System.Drawing.Size(75, 23);
-            this._BinomialDistribution_Help.TabIndex = 10;
-            this._BinomialDistribution_Help.Text = "Help";
-            this._BinomialDistribution_Help.UseVisualStyleBackColor = true;
-            this._BinomialDistribution_Help.Click += new System.EventHandler(this._BinomialDistribution_Help_Click);
+            this.button_BinomialDistribution_Help.Location = new System.Drawing.Point(164, 245);
+            this.button_BinomialDistribution_Help.Name = "button_BinomialDistribution_Help";
+            this.button_BinomialDistribution_Help.Size = new System.Drawing.Size(75, 23);
+            this.button_BinomialDistribution_Help.TabIndex = 10;
+            this.button_BinomialDistribution_Help.Text = "Help";
+            this.button_BinomialDistribution_Help.UseVisualStyleBackColor = true;
+            this.button_BinomialDistribution_Help.Click += new System.EventHandler(this.button_BinomialDistribution_Help_Click);
             //
             //button_BinomialDistribution_Clear
             //
@@ -923,7 +923,7 @@ namespace Statistics
             //
             //groupBox26
             //
-            this.groupBox26.Controls.Add(this.button1);
+            this.groupBox26.Controls.Add(this.button_PercentileValue_Help);
             this.groupBox26.Controls.Add(this.button_PercentileValue_Clear);
             this.groupBox26.Controls.Add(this.button_PercentileValue_Calculate);
             this.groupBox26.Controls.Add(this.textBox_PercentileValue_Answer);
@@ -940,15 +940,15 @@ namespace Statistics
             this.groupBox26.TabStop = false;
             this.groupBox26.Text = "Percentile Value";
             //
-            //button1
+            //button_PercentileValue_Help
             //
-            this.button1.Location = new System.Drawing.Point(196, 63);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 21;
-            this.button1.Text = "Help";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button_PercentileValue_Help.Location = new System.Drawing.Point(196, 63);
+            this.button_PercentileValue_Help.Name = "button_PercentileValue_Help";
+            this.button_PercentileValue_Help.Size = new System.Drawing.Size(75, 23);
+            this.button_PercentileValue_Help.TabIndex = 21;
+            this.button_PercentileValue_Help.Text = "Help";
+            this.button_PercentileValue_Help.UseVisualStyleBackColor = true;
+            this.button_PercentileValue_Help.Click += new System.EventHandler(this.button_PercentileValue_Help_Click);
             //
             //button_PercentileValue_Clear
             //
@@ -968,7 +968,7 @@ namespace Statistics
             this.button_PercentileValue_Calculate.TabIndex = 19;
             this.button_PercentileValue_Calculate.Text = "Calculate";
             this.button_PercentileValue_Calculate.UseVisualStyleBackColor = true;
-            this.button_PercentileValue_Calculate.Click += new System.EventHandler(this.button4_Click);
+            this.button_PercentileValue_Calculate.Click += new System.EventHandler(this.button_PercentileValue_Calculate_Click);
             //
             //textBox_PercentileValue_Answer
             //
@@ -1068,7 +1068,7 @@ namespace Statistics
             this.textBox_ProbablilityBetweenTwoValues_2.Name = "textBox_ProbablilityBetweenTwoValues_2";
             this.textBox_ProbablilityBetweenTwoValues_2.Size = new System.Drawing.Size(44, 20);
             this.textBox_ProbablilityBetweenTwoValues_2.TabIndex = 4;
-            this.textBox_ProbablilityBetweenTwoValues_2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.probabilityBetweenTwoMeans_KeyPress);
+            this.textBox_ProbablilityBetweenTwoValues_2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.probabilityBetweenTwoValues_KeyPress);
             //
             //label55
             //
@@ -1124,7 +1124,7 @@ namespace Statistics
             this.textBox_ProbablilityBetweenTwoValues_StandardDeviation.Name = "textBox_ProbablilityBetweenTwoValues_StandardDeviation";
             this.textBox_ProbablilityBetweenTwoValues_StandardDeviation.Size = new System.Drawing.Size(44, 20);
             this.textBox_ProbablilityBetweenTwoValues_StandardDeviation.TabIndex = 2;
-            this.textBox_ProbablilityBetweenTwoValues_StandardDeviation.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.probabilityBetweenTwoMeans_KeyPress);
+            this.textBox_ProbablilityBetweenTwoValues_StandardDeviation.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.probabilityBetweenTwoValues_KeyPress);
             //
             //textBox_ProbablilityBetweenTwoValues_1
             //
@@ -1132,7 +1132,7 @@ namespace Statistics
             this.textBox_ProbablilityBetweenTwoValues_1.Name = "textBox_ProbablilityBetweenTwoValues_1";
             this.textBox_ProbablilityBetweenTwoValues_1.Size = new System.Drawing.Size(44, 20);
             this.textBox_ProbablilityBetweenTwoValues_1.TabIndex = 3;
-            this.textBox_ProbablilityBetweenTwoValues_1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.probabilityBetweenTwoMeans_KeyPress);
+            this.textBox_ProbablilityBetweenTwoValues_1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.probabilityBetweenTwoValues_KeyPress);
             //
             //textBox_ProbablilityBetweenTwoValues_Mean
             //
@@ -1140,7 +1140,7 @@ namespace Statistics
             this.textBox_ProbablilityBetweenTwoValues_Mean.Name = "textBox_ProbablilityBetweenTwoValues_Mean";
             this.textBox_ProbablilityBetweenTwoValues_Mean.Size = new System.Drawing.Size(44, 20);
             this.textBox_ProbablilityBetweenTwoValues_Mean.TabIndex = 1;
-            this.textBox_ProbablilityBetweenTwoValues_Mean.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.probabilityBetweenTwoMeans_KeyPress);
+            this.textBox_ProbablilityBetweenTwoValues_Mean.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.probabilityBetweenTwoValues_KeyPress);
         }
     }
 }

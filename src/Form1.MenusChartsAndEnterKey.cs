@@ -35,7 +35,7 @@ namespace Statistics
             textBox_ChebyshevsTheorem_Mean.Text = "144";
             textBox_ChebyshevsTheorem_UpperLimitOfInterval.Text = "152";
             textBox_ChebyshevsTheorem_UpperLimitNewInterval.Text = "160";
-            textBox__ChebyshevsTheorem_ValuesInInterval.Text = "1320";
+            textBox_ChebyshevsTheorem_ValuesInInterval.Text = "1320";
             button_ChebyshevsTheorem_Calculate_Click(obj, args);
 
             // Chebysev's Theorem - Range
@@ -46,7 +46,7 @@ namespace Statistics
 
             // Standard Deviation
             textBox_StandardDeviation_userInput.Text = "25 65 95 87 35.6 48.9 21 75 62";
-            button_StandardDeviation_DisplayMessageBox_Click(obj, args);
+            button_StandardDeviation_Calculate_Click(obj, args);
 
             //Mean
             button_MeanForGroupsOfRanges_Clear_Click(obj, args);
@@ -173,9 +173,7 @@ namespace Statistics
             textBox_PercentileValue_Average.Text = "835";
             textBox_PercentileValue_Percentile.Text = "90";
             textBox_PercentileValue_StandardDeviation.Text = "49";
-            // button4 is the Calculate button of the percentile-value tool, as the key handler for
-            // that tool also shows.
-            button4_Click(obj, args);
+            button_PercentileValue_Calculate_Click(obj, args);
 
             // confidence interval when standard deviation is known
             textBox_ConfidenceIntervalWhenStandardDeviationIsKnown_SampleSize.Text = "30";
@@ -204,12 +202,12 @@ namespace Statistics
             button_ProbablilityBetweenTwoValues_Calculate_Click(obj, args);
 
             // testing for a mean
-            textBoxAverageForPage4.Text = "3280";
-            textBoxSampleSizeForTabPage4.Text = "50";
-            textBoxSampleAverageForTabPage4.Text = "3130";
-            textBoxStandardDeviationForTabPage4.Text = "1100";
-            textBoxTailSizeForTabPage4.Text = "0.05";
-            buttonForTabPage4_Click(obj, args);
+            textBox_TestForAMean_Average.Text = "3280";
+            textBox_TestForAMean_SampleSize.Text = "50";
+            textBox_TestForAMean_SampleAverage.Text = "3130";
+            textBox_TestForAMean_StandardDeviation.Text = "1100";
+            textBox_TestForAMean_TailSize.Text = "0.05";
+            button_TestForAMean_Calculate_Click(obj, args);
 
             // reject or do not reject null hypothesis
             textBox_TestForAMean_PValue.Text = "0.0583";
@@ -543,7 +541,7 @@ namespace Statistics
         /// handlers must not read their EventArgs. Setting Handled stops the Enter character from
         /// reaching the text box.
         /// </summary>
-        private void percentileRank_enter(object sender, KeyPressEventArgs e)
+        private void percentileRankListOfValues_KeyPress(object sender, KeyPressEventArgs e)
         {
             EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
@@ -578,7 +576,7 @@ namespace Statistics
             EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_StandardDeviation_DisplayMessageBox_Click(sender, obj);
+                this.button_StandardDeviation_Calculate_Click(sender, obj);
                 e.Handled = true;
             }
         }
@@ -746,7 +744,7 @@ namespace Statistics
             EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button4_Click(sender, obj);
+                this.button_PercentileValue_Calculate_Click(sender, obj);
                 e.Handled = true;
             }
         }
@@ -777,7 +775,7 @@ namespace Statistics
         /// mean, standard deviation or the first value is empty, Enter is left unhandled and
         /// nothing runs.
         /// </summary>
-        private void probabilityBetweenTwoMeans_KeyPress(object sender, KeyPressEventArgs e)
+        private void probabilityBetweenTwoValues_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Both branches need the mean, the standard deviation and the first value. They differ
             // only in whether the second value is present.
@@ -806,7 +804,7 @@ namespace Statistics
             EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.buttonForTabPage4_Click(sender, obj);
+                this.button_TestForAMean_Calculate_Click(sender, obj);
                 e.Handled = true;
             }
         }

@@ -28,7 +28,7 @@ namespace Statistics.Tests
             using (FormDriver form = new FormDriver(new Form1()))
             {
                 Clears(form, "button_PercentileRankListOfValues_Clear", "textBox_PercentileRankListOfValues_", "Input", "Answer");
-                Clears(form, "button_ChebyshevsTheorem_", "textBox_", "ChebyshevsTheorem_SampleNumber", "ChebyshevsTheorem_Mean", "_ChebyshevsTheorem_ValuesInInterval",
+                Clears(form, "button_ChebyshevsTheorem_Clear", "textBox_", "ChebyshevsTheorem_SampleNumber", "ChebyshevsTheorem_Mean", "ChebyshevsTheorem_ValuesInInterval",
                     "ChebyshevsTheorem_UpperLimitOfInterval", "ChebyshevsTheorem_UpperLimitNewInterval", "ChebyshevsTheorem_Answer");
                 Clears(form, "button_ChevyshevsTheoremRange_Clear", "textBox_ChevyshevsTheoremRange_", "Mean", "StandardDeviation", "Answer");
                 Clears(form, "button_StandardDeviation_Clear", "textBox_StandardDeviation_", "userInput", "Answer");
@@ -81,10 +81,10 @@ namespace Statistics.Tests
         {
             using (FormDriver form = new FormDriver(new Form1()))
             {
-                Clears(form, "button_TestForAMean_Clear", "textBox", "AverageForPage4", "SampleSizeForTabPage4", "SampleAverageForTabPage4",
-                    "StandardDeviationForTabPage4", "TailSizeForTabPage4", "_TestingForAMean_Answer");
-                Clears(form, "button9", "textBox_TestForAMean_", "PValue", "α", "Answer");
-                Clears(form, "button10", "textBox_ZTestForProportions_", "SampleSize", "SampleProportion", "α", "Answer");
+                Clears(form, "button_TestForAMean_Clear", "textBox_", "TestForAMean_Average", "TestForAMean_SampleSize", "TestForAMean_SampleAverage",
+                    "TestForAMean_StandardDeviation", "TestForAMean_TailSize", "TestingForAMean_Answer");
+                Clears(form, "button_TestForAMean_RejectOrDoNotRejectClear", "textBox_TestForAMean_", "PValue", "α", "Answer");
+                Clears(form, "button_ZTestForProportions_Clear", "textBox_ZTestForProportions_", "SampleSize", "SampleProportion", "α", "Answer");
             }
         }
 

@@ -31,7 +31,7 @@ namespace Statistics.Tests
                 form.Type("textBox_ChebyshevsTheorem_Mean", "144");
                 form.Type("textBox_ChebyshevsTheorem_UpperLimitOfInterval", "152");
                 form.Type("textBox_ChebyshevsTheorem_UpperLimitNewInterval", "160");
-                form.Type("textBox__ChebyshevsTheorem_ValuesInInterval", "1320");
+                form.Type("textBox_ChebyshevsTheorem_ValuesInInterval", "1320");
                 form.Click("button_ChebyshevsTheorem_Calculate");
                 string answer = form.Text("textBox_ChebyshevsTheorem_Answer");
                 // 1320/1408 = 93.75% = 1 - 1/k² gives k = 4, σ = 8/4 = 2; new k = 16/2 = 8, 1 - 1/64.
@@ -65,7 +65,7 @@ namespace Statistics.Tests
             using (FormDriver form = new FormDriver(new Form1()))
             {
                 form.Type("textBox_StandardDeviation_userInput", "25 65 95 87 35.6 48.9 21 75 62");
-                form.Click("button_StandardDeviation_DisplayMessageBox");
+                form.Click("button_StandardDeviation_Calculate");
                 string answer = form.Text("textBox_StandardDeviation_Answer");
                 // Sum 514.5 over 9 values; sample variance 6300.36 / 8; sorted 21 25 35.6 48.9 62 65 75 87 95.
                 Assert.Contains("number of values: 9\r\n", answer);

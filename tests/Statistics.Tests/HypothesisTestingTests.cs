@@ -11,13 +11,13 @@ namespace Statistics.Tests
         {
             using (FormDriver form = new FormDriver(new Form1()))
             {
-                form.Type("textBoxAverageForPage4", "3280");
-                form.Type("textBoxSampleSizeForTabPage4", "50");
-                form.Type("textBoxSampleAverageForTabPage4", "3130");
-                form.Type("textBoxStandardDeviationForTabPage4", "1100");
-                form.Type("textBoxTailSizeForTabPage4", "0.05");
+                form.Type("textBox_TestForAMean_Average", "3280");
+                form.Type("textBox_TestForAMean_SampleSize", "50");
+                form.Type("textBox_TestForAMean_SampleAverage", "3130");
+                form.Type("textBox_TestForAMean_StandardDeviation", "1100");
+                form.Type("textBox_TestForAMean_TailSize", "0.05");
                 form.Find<RadioButton>("radioButtonαOneTail").Checked = true;
-                form.Click("buttonForTabPage4");
+                form.Click("button_TestForAMean_Calculate");
                 // z = -150 / (1100 / √50) = -0.9642…, left tail: -1.65 < z.
                 string answer = form.Text("textBox_TestingForAMean_Answer");
                 Assert.StartsWith("Critical Value: -1.65\r\nTest Value: -0.96423651979", answer);
@@ -60,8 +60,8 @@ namespace Statistics.Tests
         {
             using (FormDriver form = new FormDriver(new Form1()))
             {
-                Assert.StartsWith("Error: All input must be in numeric format.", Tools.Garbled(form, "buttonForTabPage4", "textBox_TestingForAMean_Answer",
-                    "textBoxAverageForPage4", "textBoxSampleSizeForTabPage4", "textBoxSampleAverageForTabPage4", "textBoxStandardDeviationForTabPage4", "textBoxTailSizeForTabPage4"));
+                Assert.StartsWith("Error: All input must be in numeric format.", Tools.Garbled(form, "button_TestForAMean_Calculate", "textBox_TestingForAMean_Answer",
+                    "textBox_TestForAMean_Average", "textBox_TestForAMean_SampleSize", "textBox_TestForAMean_SampleAverage", "textBox_TestForAMean_StandardDeviation", "textBox_TestForAMean_TailSize"));
                 Assert.Equal("Error: Input must be in numeric format.", Tools.Garbled(form, "button_TestForAMean_RejectOrDoNotRejectCalculate", "textBox_TestForAMean_Answer",
                     "textBox_TestForAMean_PValue", "textBox_TestForAMean_α"));
                 Assert.StartsWith("Error: Input must be in numeric format.", Tools.Garbled(form, "button_ZTestForProportions_Calculate", "textBox_ZTestForProportions_Answer",

@@ -70,26 +70,26 @@ namespace Statistics.Tests
         {
             using (FormDriver form = new FormDriver(new Form1()))
             {
-                form.Type("textBoxAverageForPage4", "25.4");
-                form.Type("textBoxStandardDeviationForTabPage4", "5.3");
-                form.Type("textBoxSampleAverageForTabPage4", "24.6");
-                form.Type("textBoxSampleSizeForTabPage4", "26");
-                form.Type("textBoxTailSizeForTabPage4", "0.01");
+                form.Type("textBox_TestForAMean_Average", "25.4");
+                form.Type("textBox_TestForAMean_StandardDeviation", "5.3");
+                form.Type("textBox_TestForAMean_SampleAverage", "24.6");
+                form.Type("textBox_TestForAMean_SampleSize", "26");
+                form.Type("textBox_TestForAMean_TailSize", "0.01");
                 form.Find<CheckBox>("checkBox_TestForAMean_UseTValue").Checked = true;
 
                 form.Find<RadioButton>("radioButtonαOneTail").Checked = true;
-                form.Click("buttonForTabPage4");
+                form.Click("button_TestForAMean_Calculate");
                 Assert.StartsWith("Critical Value: -2.485", form.Text("textBox_TestingForAMean_Answer"));
                 Assert.Contains("Do not reject the null hypothesis.", form.Text("textBox_TestingForAMean_Answer"));
 
                 // A test value left of the critical value is rejected.
-                form.Type("textBoxSampleAverageForTabPage4", "22");
-                form.Click("buttonForTabPage4");
+                form.Type("textBox_TestForAMean_SampleAverage", "22");
+                form.Click("button_TestForAMean_Calculate");
                 Assert.StartsWith("Critical Value: -2.485", form.Text("textBox_TestingForAMean_Answer"));
                 Assert.Contains("\nReject the null hypothesis.", form.Text("textBox_TestingForAMean_Answer"));
 
                 form.Find<RadioButton>("radioButtonαTwoTails").Checked = true;
-                form.Click("buttonForTabPage4");
+                form.Click("button_TestForAMean_Calculate");
                 Assert.StartsWith("Critical Value: -2.787", form.Text("textBox_TestingForAMean_Answer"));
                 Assert.Contains("\nReject the null hypothesis.", form.Text("textBox_TestingForAMean_Answer"));
             }
