@@ -228,7 +228,7 @@ namespace Statistics
                     catch (Exception)
                     {
                         // Gets the probability from the z-score.
-                        double probLess = fnc.getZScore((double)answer);
+                        double probLess = fnc.getProbabilityFromZValue((double)answer);
                         // Appends the probabilities less than the z-score and greater than the z-score to the answer output window.
                         textBox_ZScore_Answer.Text += "\r\nProbability less than z-score: " + Convert.ToString(probLess);
                         // This fallback path prints different labels from the table path ("less

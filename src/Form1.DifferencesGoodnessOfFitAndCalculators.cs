@@ -180,7 +180,7 @@ namespace Statistics
                     double Z = (p1 - p2) / Math.Sqrt(P * Q * ((1.0 / n1) + (1.0 / n2)));
                     double pValue = 0;
 
-                    // See if zTable is working, otherwise use the fnc.getZScore function
+                    // See if zTable is working, otherwise use the fnc.getProbabilityFromZValue function
                     try
                     {
                         // This is a right-tailed P-value, so a large positive Z, meaning the first
@@ -190,7 +190,7 @@ namespace Statistics
                     }
                     catch (Exception ex)
                     {
-                        pValue = 1 - fnc.getZScore(Z);
+                        pValue = 1 - fnc.getProbabilityFromZValue(Z);
                     }
 
                     textBox_TestTheDifferenceBetweenProportions_Answer.Text = "P: " + Convert.ToString(P) +

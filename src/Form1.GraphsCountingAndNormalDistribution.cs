@@ -298,10 +298,10 @@ namespace Statistics
 
                     try
                     {
-                        // Uses the closed-form area first. If fnc.getZScore throws, the catch
+                        // Uses the closed-form area first. If fnc.getProbabilityFromZValue throws, the catch
                         // falls back to numeric integration between the same two z-scores, so both
                         // paths answer the same question.
-                        probability = fnc.getZScore(z2) - fnc.getZScore(z1);
+                        probability = fnc.getProbabilityFromZValue(z2) - fnc.getProbabilityFromZValue(z1);
                         textBox_AreaBetweenTwoZSccores_Answer.Text = ("Area between " + Convert.ToString(z1) + " and " + Convert.ToString(z2) + ": " + Convert.ToString(probability));
 
                         // The two tails together are the complement of the middle area, since the
@@ -345,7 +345,7 @@ namespace Statistics
 
                     try
                     {
-                        leftProbability = fnc.getZScore(Convert.ToDouble(textBox_AreaToTheLeftAndRightOfAZScore_Input.Text));
+                        leftProbability = fnc.getProbabilityFromZValue(Convert.ToDouble(textBox_AreaToTheLeftAndRightOfAZScore_Input.Text));
                         rightProbability = 1 - leftProbability;
                         textBox_AreaToTheLeftAndRightOfAZScore_Answer.Text = ("Area to the left of " + Convert.ToString(zScore) + ": " + Convert.ToString(leftProbability) +
                                                                        "\r\nArea to the right of " + Convert.ToString(zScore) + ": " + Convert.ToString(rightProbability));
@@ -532,14 +532,14 @@ namespace Statistics
                         // Recomputes the same rounded z-scores as above, because zScore1 and
                         // zScore2 may already hold table probabilities when a lookup throws. Only
                         // the first lookup can have overwritten one, so recomputing both resets
-                        // them to z-scores before the fnc.getZScore fallback runs.
+                        // them to z-scores before the fnc.getProbabilityFromZValue fallback runs.
                         zScore1 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value1, s) * 100))) / 100;
                         zScore2 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value2, s) * 100))) / 100;
 
                         // Math.Abs makes the result independent of which value is larger. Unlike
                         // the two-value probability tab, this handler never swaps value1 and
                         // value2.
-                        actual = Math.Abs(fnc.getZScore(zScore2) - fnc.getZScore(zScore1));
+                        actual = Math.Abs(fnc.getProbabilityFromZValue(zScore2) - fnc.getProbabilityFromZValue(zScore1));
                         textBox_CentralLimitTheorem_Answer.Text = Convert.ToString(actual);
                     }
                 }
@@ -646,7 +646,7 @@ namespace Statistics
                     catch (Exception e3)
                     {
                         zScore1 = fnc.zScore(mean, std, userNumber); // P(x < this)
-                        probability = fnc.getZScore(zScore1); // P(x < this)
+                        probability = fnc.getProbabilityFromZValue(zScore1); // P(x < this)
 
                         textBox_ProbablilityBetweenTwoValues_Answer.Text = "Z-Score: " + Convert.ToString(zScore1) + "\r\n" + "Probability < x: " + Convert.ToString(probability);
                         probability = 1 - probability; // P(x > this)

@@ -42,12 +42,11 @@ namespace Statistics {
         /// </summary>
         List<String> labelsForHistogram = new List<String>();
         List<double> valuesForHistogram = new List<double>();
-        long lengthForHistogram = 0;
 
         /// <summary>
         /// This chart is used only for its DataManipulator.Statistics functions.
         /// </summary>
-        Chart c = new Chart();
+        Chart chart = new Chart();
         public Functions() {
             chiSquareTable005 = new Dictionary<double, double>();
             chiSquareTable001 = new Dictionary<double, double>();
@@ -424,7 +423,7 @@ namespace Statistics {
         }
         public double binomialDistribution(long n, double p, long x) {
             double probability = 0;
-            double value = 1 - p;
+            double q = 1 - p;
             // n choose x is built as a running product in double, so it does not wrap as n! does
             // past 20, and it is 0 when x exceeds n. For example, n=4, p=0.5 and x=2 give
             // 6 * 0.25 * 0.25 = 0.375.
@@ -432,17 +431,13 @@ namespace Statistics {
             for (long i = 1; i <= x; i++) {
                 coefficient = coefficient * (n - x + i) / i;
             }
-            probability = coefficient * Math.Pow(p, x) * Math.Pow(value, (n - x));
+            probability = coefficient * Math.Pow(p, x) * Math.Pow(q, (n - x));
             return probability;
         }
         public double standardNormalDistribution(double x) {
-            double e = 2.718281828459045235; // this is the value of e
-
-            double pi = 3.1415926535897932384626433; // this is the value of PI
-
             // This is the standard normal density, not a cumulative probability. At x=0 it is
             // 1/sqrt(2π), about 0.3989.
-            double probability = Math.Pow(e, -(.5) * Math.Pow(x, 2)) / (Math.Sqrt(2 * pi));
+            double probability = Math.Pow(Math.E, -(.5) * Math.Pow(x, 2)) / (Math.Sqrt(2 * Math.PI));
 
             return probability;
         }
@@ -484,23 +479,23 @@ namespace Statistics {
 
             double gofX = 0;
             gofX = standardNormalDistribution(lowerIntegral);
-            double increment2 = 0;
+            double intervalCount = 0;
 
             // Each pass advances x twice, once in the body and once in the header. Odd points get
-            // weight 4, even points get weight 2, and increment2 counts the sub-intervals covered.
+            // weight 4, even points get weight 2, and intervalCount counts the sub-intervals covered.
             for (double x = lowerIntegral + increment; x < higherIntergal; x += increment) {
                 gofX += 4 * standardNormalDistribution(x);
                 x += increment;
                 gofX += 2 * standardNormalDistribution(x);
-                increment2 += 2;
+                intervalCount += 2;
             }
             gofX += standardNormalDistribution(higherIntergal);
-            // The width is recomputed as (higher - lower)/increment2 rather than reusing the step.
-            // With equal limits below the top bound, increment2 stays 0 and the area is 0.
-            if (increment2 == 0) {
+            // The width is recomputed as (higher - lower)/intervalCount rather than reusing the step.
+            // With equal limits below the top bound, intervalCount stays 0 and the area is 0.
+            if (intervalCount == 0) {
                 return 0;
             }
-            gofX *= (higherIntergal - lowerIntegral) / (3 * increment2);
+            gofX *= (higherIntergal - lowerIntegral) / (3 * intervalCount);
             return gofX;
         }
         /// <summary>
@@ -581,13 +576,12 @@ namespace Statistics {
         public void addMeanForGroupsOfRangesToHistogram(string label, double value) {
             labelsForHistogram.Add(label);
             valuesForHistogram.Add(value);
-            lengthForHistogram++;
             string[] tokens = label.Split('-');
-            double m = Convert.ToDouble(tokens[0]);
-            double n = Convert.ToDouble(tokens[1]);
+            double lowerRange = Convert.ToDouble(tokens[0]);
+            double higherRange = Convert.ToDouble(tokens[1]);
 
 
-            midpointForGroupsOfRanges = (Convert.ToDouble(m) + Convert.ToDouble(n)) / 2;
+            midpointForGroupsOfRanges = (lowerRange + higherRange) / 2;
 
 
 
@@ -630,7 +624,6 @@ namespace Statistics {
             agregateForGroupsOfRanges = 0;
             labelsForHistogram.Clear();
             valuesForHistogram.Clear();
-            lengthForHistogram = 0;
             midpointForGroupsOfRanges = 0;
             sumFrequencyTimesMidpoint = 0;
             sumFrequencyTimesMidPointSquared = 0;
@@ -647,7 +640,7 @@ namespace Statistics {
         public double getInverseStudentT(double α, long degreesOfFreedom) {
             // Degrees of freedom beyond the Int32 range make Convert.ToInt32 throw
             // OverflowException.
-            return c.DataManipulator.Statistics.InverseTDistribution(α, Convert.ToInt32(degreesOfFreedom));
+            return chart.DataManipulator.Statistics.InverseTDistribution(α, Convert.ToInt32(degreesOfFreedom));
         }
 
         /// <summary>
@@ -655,8 +648,8 @@ namespace Statistics {
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public double getZScore(double input) {
-            return c.DataManipulator.Statistics.NormalDistribution(input);
+        public double getProbabilityFromZValue(double input) {
+            return chart.DataManipulator.Statistics.NormalDistribution(input);
         }
         /// <summary>
         /// This function will get the z value for the given cumulative probability.
@@ -665,7 +658,7 @@ namespace Statistics {
         /// <returns></returns>
         public double getZValueFromProbability(double input) {
             // The input must lie strictly between 0 and 1.
-            return c.DataManipulator.Statistics.InverseNormalDistribution(input);
+            return chart.DataManipulator.Statistics.InverseNormalDistribution(input);
         }
         /// <summary>
         /// This function will get the right tail of the chi square distribution

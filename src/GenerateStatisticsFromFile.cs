@@ -1773,7 +1773,7 @@ namespace Statistics
 
                                 z = (x1 - x2) / stderr;
                                 // If zTable.getValue throws for this z, for example because it
-                                // falls outside the table, the p-value comes from fnc.getZScore
+                                // falls outside the table, the p-value comes from fnc.getProbabilityFromZValue
                                 // instead. Any exception is swallowed here, so the run continues.
                                 // The tail beyond |z| is used, so a second file with the larger mean
                                 // gives the same p-value as the files the other way round.
@@ -1783,7 +1783,7 @@ namespace Statistics
                                 }
                                 catch (Exception excp)
                                 {
-                                    pValue = 1 - fnc.getZScore(Math.Abs(z));
+                                    pValue = 1 - fnc.getProbabilityFromZValue(Math.Abs(z));
                                 }
 
                                 // The decision compares pValue directly with α, so a p-value

@@ -15,7 +15,7 @@ namespace Statistics
         {
             for (int i = 0; i < probabilities.Length; i++)
             {
-                probabilities[i] = Math.Round(fnc.getZScore((i - 349) / 100.0), 4);
+                probabilities[i] = Math.Round(fnc.getProbabilityFromZValue((i - 349) / 100.0), 4);
             }
         }
 
