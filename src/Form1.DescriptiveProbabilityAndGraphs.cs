@@ -187,7 +187,7 @@ namespace Statistics
         /// </summary>
         private void button_ZScore_Calculate_Click(object sender, EventArgs e)
         {
-            /// Checks to make sure that all values have been entered in the proper input textboxes.
+            // Checks to make sure that all values have been entered in the proper input textboxes.
             if (textBox_ZScore_Mean.Text != "" && textBox_ZScore_StandardDeviation.Text != "" && textBox_ZScore_Value.Text != "")
             {
                 // The result is the standard score. For example, value 80, mean 60.5 and sd 11
@@ -228,7 +228,7 @@ namespace Statistics
                     catch (Exception)
                     {
                         // Gets the probability from the z-score.
-                        double probLess = fnc.getProbabilityFromZValue((double)answer);
+                        double probLess = fnc.getProbabilityFromZValue(answer);
                         // Appends the probabilities less than the z-score and greater than the z-score to the answer output window.
                         textBox_ZScore_Answer.Text += "\r\nProbability less than z-score: " + Convert.ToString(probLess);
                         // This fallback path prints different labels from the table path ("less
@@ -292,7 +292,7 @@ namespace Statistics
         {
             // Each value's rank is its position after sorting. Duplicate values therefore get
             // different percentiles, one for each position they occupy.
-            string[] splitInput, input; // Holds the unsplit data, and the now split data.
+            string[] input; // Holds the split data.
             double[] values;    // Holds the numeric data to run the percentile rank algorithm on.
             double percentile = 0.0;
             if (textBox_PercentileRankListOfValues_Input.Text != "")
@@ -362,13 +362,13 @@ namespace Statistics
             try
             {
                 // Sets up the input variables.
-                double value = Convert.ToDouble(trackBar_MultiplicationRule_Percent.Value) / 100.0;
+                double probability = trackBar_MultiplicationRule_Percent.Value / 100.0;
                 // The count is used as an exponent. A count of 0 gives Math.Pow(p, 0) = 1, meaning
                 // "all of none have the trait".
-                double param = Convert.ToDouble(numericUpDown_MultiplicationRule_QuantityWithTrait.Value);
+                double quantityWithTrait = Convert.ToDouble(numericUpDown_MultiplicationRule_QuantityWithTrait.Value);
 
                 // Calculates the success and failure probabilities.
-                double successProb = Math.Pow(value, param);
+                double successProb = Math.Pow(probability, quantityWithTrait);
                 // This treats the selections as independent with the same p. The help example
                 // gives 0.36^5 ≈ 0.00605, and 1 - 0.00605 is the chance that at least one lacks
                 // the trait.
@@ -413,14 +413,10 @@ namespace Statistics
                 long n = Convert.ToInt64(numericUpDown_BinomialDistribution_N.Text);
                 long x = Convert.ToInt64(numericUpDown_BinomialDistribution_X.Text);
                 double p = (Convert.ToDouble(numericUpDown_BinomialDistribution_Probability.Value) / 100);
-                // q is computed but never read; fnc.binomialDistribution receives only n, p and
-                // the count.
-                double q = 1.0 - p;
-
                 // The five results overlap on purpose. "At least" is exact plus "greater than",
                 // and "at most" is exact plus "less than", so P(=x) appears in both sums.
                 double prob = 0.0;
-                double atLeast = 0.0, atMost = 0.0, le = 0.0, gr = 0.0;
+                double atLeast = 0.0, atMost = 0.0, lessThan = 0.0, greaterThan = 0.0;
 
                 prob = fnc.binomialDistribution(n, p, x);
                 // If x exceeds n, every range from x onward is empty, so "at least" and "greater
@@ -437,13 +433,13 @@ namespace Statistics
                 // is 0.
                 for (long i = x - 1; i >= 0; i--)
                 {
-                    le += fnc.binomialDistribution(n, p, i);
+                    lessThan += fnc.binomialDistribution(n, p, i);
                 }
                 // With the help example (n = 5, p = 0.5, x = 3), the sums for counts 4 and 5 give
                 // 0.1875, counts 0 to 2 give 0.5, and the exact value is 0.3125.
                 for (long i = x + 1; i <= n; i++)
                 {
-                    gr += fnc.binomialDistribution(n, p, i);
+                    greaterThan += fnc.binomialDistribution(n, p, i);
                 }
 
                 // The handler calls fnc.binomialDistribution about 2n + 2 times in total. Large n
@@ -452,8 +448,8 @@ namespace Statistics
                 textBox_BinomialDistribution_Answer.Text = "Exactly " + Convert.ToString(x) + " Successes: " + Convert.ToString(prob) +
                     "\r\nAt Least " + Convert.ToString(x) + " Successes: " + Convert.ToString(atLeast) +
                     "\r\nAt Most " + Convert.ToString(x) + " Successes: " + Convert.ToString(atMost) +
-                    "\r\nLess Than " + Convert.ToString(x) + " Successes: " + Convert.ToString(le) +
-                    "\r\nGreater Than " + Convert.ToString(x) + " Successes: " + Convert.ToString(gr) + "";
+                    "\r\nLess Than " + Convert.ToString(x) + " Successes: " + Convert.ToString(lessThan) +
+                    "\r\nGreater Than " + Convert.ToString(x) + " Successes: " + Convert.ToString(greaterThan) + "";
             }
             catch (Exception ex) { textBox_BinomialDistribution_Answer.Text = "Error: All input must be integers. " + ex.Message; }            
         }
@@ -616,14 +612,14 @@ namespace Statistics
                     string[] splitData;
                     string[] labels;
                     double[] data;
-                    string data2;
+                    string trimmedData;
                     ulong i;
 
                     // Clears all the points in the Histogram chart series.
                     chart_Histogram.Series["Histogram"].Points.Clear();
 
                     // Removes the spaces from the front and end of the data.
-                    data2 = textBox_Histogram_Data.Text.TrimEnd(' ').TrimStart(' ');
+                    trimmedData = textBox_Histogram_Data.Text.TrimEnd(' ').TrimStart(' ');
 
                     chart_Histogram.Titles.Clear();
                     // A title is only added when one was typed, so an empty title box leaves the
@@ -633,7 +629,7 @@ namespace Statistics
                     // Each token must be label;value. An empty token from a double space has no
                     // [1] element and throws an IndexOutOfRangeException, which the catch reports
                     // as a format error.
-                    splitElements = data2.Split(' ');
+                    splitElements = trimmedData.Split(' ');
 
                     labels = new string[splitElements.Length];
                     data = new double[splitElements.Length];
@@ -696,17 +692,17 @@ namespace Statistics
                     string[] splitData;
                     string[] labels;
                     double[] data;
-                    string data2;
+                    string trimmedData;
                     ulong i;
 
                     chart_FrequencyPolygon_Chart.Series["Frequency Polygon"].Points.Clear();
 
                     // Removes extra space from the data.
-                    data2 = textBox_FrequencyPolygon_Data.Text.TrimEnd(' ').TrimStart(' ');
+                    trimmedData = textBox_FrequencyPolygon_Data.Text.TrimEnd(' ').TrimStart(' ');
 
                     // The splitting and validation rules match the histogram: single spaces
                     // between pairs, with a semicolon between label and value.
-                    splitElements = data2.Split(' ');
+                    splitElements = trimmedData.Split(' ');
 
                     chart_FrequencyPolygon_Chart.Titles.Clear();
                     if (textBox_FrequencyPolygon_Title.Text != "") { chart_FrequencyPolygon_Chart.Titles.Add(textBox_FrequencyPolygon_Title.Text); }
@@ -768,21 +764,19 @@ namespace Statistics
                     string[] splitData;
                     string[] labels;
                     double[] data;
-                    string data2;
+                    string trimmedData;
 
-                    // This variable holds a swapped value of any unit; its name does not restrict
-                    // what the data represents.
-                    string tempString;
-                    double tempMilliGrams;
+                    string swapLabel;
+                    double swapValue;
                     ulong i = 0;
                     int x, y;
 
                     chart_ParetoChart.Series["Pareto Chart"].Points.Clear();
 
                     // Removes extra space from the data.
-                    data2 = textBox_ParetoChart_Input.Text.TrimEnd(' ').TrimStart(' ');
+                    trimmedData = textBox_ParetoChart_Input.Text.TrimEnd(' ').TrimStart(' ');
 
-                    splitElements = data2.Split(' ');
+                    splitElements = trimmedData.Split(' ');
 
                     chart_ParetoChart.Titles.Clear();
                     if (textBox_ParetoChart_Title.Text != "") { chart_ParetoChart.Titles.Add(textBox_ParetoChart_Title.Text); }
@@ -809,13 +803,13 @@ namespace Statistics
                             if (data[y] < data[y + 1])
                             {
                                 // Sorts the data using stardard bubble sort.
-                                tempMilliGrams = data[y + 1];
+                                swapValue = data[y + 1];
                                 data[y + 1] = data[y];
-                                data[y] = tempMilliGrams;
+                                data[y] = swapValue;
 
-                                tempString = labels[y + 1];
+                                swapLabel = labels[y + 1];
                                 labels[y + 1] = labels[y];
-                                labels[y] = tempString;
+                                labels[y] = swapLabel;
                             }
                         }
                     }
@@ -866,15 +860,15 @@ namespace Statistics
                     string[] splitData;
                     string[] labels;
                     double[] data;
-                    string data2;
+                    string trimmedData;
                     ulong i;
 
                     chart_PieChart.Series["Pie Chart"].Points.Clear();
 
                     // Removes extra space from the data.
-                    data2 = textBox_PieChart_Input.Text.TrimStart(' ').TrimEnd(' ');
+                    trimmedData = textBox_PieChart_Input.Text.TrimStart(' ').TrimEnd(' ');
 
-                    splitElements = data2.Split(' ');
+                    splitElements = trimmedData.Split(' ');
 
                     chart_PieChart.Titles.Clear();
                     // Unlike the other charts, the title is always added, even when the box is

@@ -50,7 +50,7 @@ namespace Statistics {
         void button_TestForAMean_Calculate_Click(object sender, EventArgs e) {
             double z = 0;
             double testMean, testStandardDeviation, testSampleMean, criticalZAlphaTwoTail = 0, criticalAlphaValue = 0;
-            double αValueTailTwo;
+            double α;
             string topTextBox = "", middleTextBox = "", bottomTextBox;
             UInt64 testSampleSize;
 
@@ -74,7 +74,7 @@ namespace Statistics {
                         // Sample size is parsed as an unsigned integer, so text such as "-5" or
                         // "2.5" throws and is reported through the catch.
                         testSampleSize = Convert.ToUInt64(textBox_TestForAMean_SampleSize.Text);
-                        αValueTailTwo = Convert.ToDouble(textBox_TestForAMean_TailSize.Text);
+                        α = Convert.ToDouble(textBox_TestForAMean_TailSize.Text);
                         criticalZAlphaTwoTail = 0;
                         criticalAlphaValue = 0;
                         #endregion
@@ -86,57 +86,57 @@ namespace Statistics {
                             // These are exact double comparisons, so they match only text that
                             // parses to the same double as the literal. Any other alpha goes to
                             // the final else.
-                            if (αValueTailTwo == 0.1) {
+                            if (α == 0.1) {
                                 criticalAlphaValue = 1.28;
-                            } else if (αValueTailTwo == 0.09) {
+                            } else if (α == 0.09) {
                                 criticalAlphaValue = 1.34;
-                            } else if (αValueTailTwo == 0.07) {
+                            } else if (α == 0.07) {
                                 criticalAlphaValue = 1.48;
-                            } else if (αValueTailTwo == 0.05) {
+                            } else if (α == 0.05) {
                                 criticalAlphaValue = 1.65;
-                            } else if (αValueTailTwo == 0.04) {
+                            } else if (α == 0.04) {
                                 criticalAlphaValue = 1.75;
-                            } else if (αValueTailTwo == 0.03) {
+                            } else if (α == 0.03) {
                                 criticalAlphaValue = 1.88;
-                            } else if (αValueTailTwo == 0.025) {
+                            } else if (α == 0.025) {
                                 criticalAlphaValue = 1.96;
-                            } else if (αValueTailTwo == 0.02) {
+                            } else if (α == 0.02) {
                                 criticalAlphaValue = 2.05;
-                            } else if (αValueTailTwo == 0.015) {
+                            } else if (α == 0.015) {
                                 criticalAlphaValue = 2.17;
-                            } else if (αValueTailTwo == 0.01) {
+                            } else if (α == 0.01) {
                                 criticalAlphaValue = 2.33;
-                            } else if (αValueTailTwo == 0.007) {
+                            } else if (α == 0.007) {
                                 criticalAlphaValue = 2.46;
-                            } else if (αValueTailTwo == 0.005) {
+                            } else if (α == 0.005) {
                                 criticalAlphaValue = 2.58;
                             } else {
                                 // Alpha values not listed use the upper-tail quantile. For
                                 // example, α = 0.06 asks for the z with 0.94 of the area to its
                                 // left.
-                                criticalAlphaValue = fnc.getZValueFromProbability(1 - αValueTailTwo);
+                                criticalAlphaValue = fnc.getZValueFromProbability(1 - α);
                             }
 
                             //two-tail test
-                            if (αValueTailTwo / 2 == 0.05) {
+                            if (α / 2 == 0.05) {
                                 criticalZAlphaTwoTail = 1.65;
                             }
                             // For a two-tailed test, alpha is split between the tails. For
                             // example, α = 0.05 gives 0.025 per tail and a critical value of 1.96.
-                            if (αValueTailTwo / 2 == 0.04) {
+                            if (α / 2 == 0.04) {
                                 criticalZAlphaTwoTail = 1.75;
-                            } else if (αValueTailTwo / 2 == 0.025) {
+                            } else if (α / 2 == 0.025) {
                                 criticalZAlphaTwoTail = 1.96;
-                            } else if (αValueTailTwo / 2 == 0.02) {
+                            } else if (α / 2 == 0.02) {
                                 criticalZAlphaTwoTail = 2.05;
-                            } else if (αValueTailTwo / 2 == 0.01) {
+                            } else if (α / 2 == 0.01) {
                                 criticalZAlphaTwoTail = 2.33;
-                            } else if (αValueTailTwo / 2 == 0.005) {
+                            } else if (α / 2 == 0.005) {
                                 criticalZAlphaTwoTail = 2.58;
                             } else {
                                 // Unlisted two-tail alphas use the 1 - α/2 quantile. For example,
                                 // α = 0.08 asks for the z at 0.96.
-                                criticalZAlphaTwoTail = fnc.getZValueFromProbability(1 - αValueTailTwo / 2);
+                                criticalZAlphaTwoTail = fnc.getZValueFromProbability(1 - α / 2);
                             }
                         }
                         #endregion
@@ -173,10 +173,10 @@ namespace Statistics {
                         // the critical value takes the sign of the test value as above.
                         if (checkBox_TestForAMean_UseTValue.Checked) {
                             if (radioButtonαOneTail.Checked) {
-                                αValueTailTwo = αValueTailTwo * 2;
+                                α = α * 2;
                             }
                             // Degrees of freedom are n - 1. For example, 26 commuters give 25.
-                            criticalAlphaValue = fnc.getInverseStudentT(αValueTailTwo, Convert.ToInt64(testSampleSize - 1));
+                            criticalAlphaValue = fnc.getInverseStudentT(α, Convert.ToInt64(testSampleSize - 1));
                             if (z < 0) { //if test value is in the left tail, make the critical value negative
                                 criticalAlphaValue = 0 - criticalAlphaValue;
                             }
@@ -297,19 +297,18 @@ namespace Statistics {
                     #region convert and set input
                     // The numeric up-down holds a percent, so dividing by 100 gives the
                     // hypothesised proportion. For example, 60 becomes 0.6.
-                    double probabilityPercent = Convert.ToDouble(numericUpDown_ZTestForProportions_Percent.Value) / 100;
+                    double p = Convert.ToDouble(numericUpDown_ZTestForProportions_Percent.Value) / 100;
                     double sampleProportion = Convert.ToDouble(textBox_ZTestForProportions_SampleProportion.Text);
                     double sampleSize = Convert.ToDouble(textBox_ZTestForProportions_SampleSize.Text);
                     // The "sample proportion" box holds a count of successes, not a fraction. For
                     // example, 128 out of 200 gives p̂ = 0.64.
                     double p̂ = sampleProportion / sampleSize;
-                    // probabilityDecimal is q = 1 - p.
-                    double probabilityDecimal = 1 - probabilityPercent;
+                    double q = 1 - p;
                     #endregion
                     #region calculating z-score
                     // z = (p̂ - p) / √(p·q / n). For example, (0.64 - 0.6) / √(0.6·0.4/200) = 0.04
                     // / 0.0346 ≈ 1.15.
-                    double zScore = (p̂ - probabilityPercent) / (Math.Sqrt(probabilityPercent * probabilityDecimal / sampleSize));
+                    double zScore = (p̂ - p) / (Math.Sqrt(p * q / sampleSize));
                     #endregion
                     #region convert and set test for alpha / 2 values
                     double α = Convert.ToDouble(textBox_ZTestForProportions_α.Text);
@@ -699,14 +698,13 @@ namespace Statistics {
             double variance = 0, median = 0, midrange = 0, interQuartileRange = 0;
             double range = 0, estimateStandardDeviationOfPopulation = 0, coefficientOfVariation = 0;
             double standardDeviation = 0, quartile = 0, firstQuartile = 0, thirdQuartile = 0;
-            string removeWhiteSpace;
-            int median_Integer = 0;
+            string trimmedInput;
             if (textBox_StandardDeviation_userInput.Text != "") {
                 try {
                     //assign string input from user to array
-                    removeWhiteSpace = textBox_StandardDeviation_userInput.Text.TrimStart(' ');
-                    removeWhiteSpace = removeWhiteSpace.TrimEnd(' ');
-                    tempInput = removeWhiteSpace.Split(' ');
+                    trimmedInput = textBox_StandardDeviation_userInput.Text.TrimStart(' ');
+                    trimmedInput = trimmedInput.TrimEnd(' ');
+                    tempInput = trimmedInput.Split(' ');
                     sortedInputArray = new double[tempInput.Length];
 
                     //find minimum and maximum values and sum of values
@@ -760,8 +758,7 @@ namespace Statistics {
                     } else { //else if the array has an odd number of values, the value in the middle element is the median
                         // For an odd count, integer division gives the middle index. For example,
                         // 7 / 2 = 3.
-                        median_Integer = Convert.ToInt32(tempInput.Length / 2);
-                        median = sortedInputArray[median_Integer];
+                        median = sortedInputArray[tempInput.Length / 2];
                     }
 
                     //get first quartile
