@@ -18,7 +18,7 @@ namespace Statistics
 
                 String[] dataValuePairs;
                 String[] labelAndValue;
-                String[] dataValues;
+                String[] dataLabels;
                 double[] numericValues;
                 String formattedInput;
                 
@@ -45,13 +45,13 @@ namespace Statistics
                         chart_BarChart.Titles.Add(textBox_BarChart_Title.Text);
                     }
 
-                    dataValues = new string[dataValuePairs.Length];
+                    dataLabels = new string[dataValuePairs.Length];
                     numericValues = new double[dataValuePairs.Length];
 
                     for (ulong i = 0; i < Convert.ToUInt64(dataValuePairs.Length); ++i)
                     {
                         labelAndValue = dataValuePairs[i].Split(';');
-                        dataValues[i] = labelAndValue[0];
+                        dataLabels[i] = labelAndValue[0];
                         // An entry with no ';' throws IndexOutOfRange, and a non-numeric value
                         // throws FormatException. Both go to the catch and show the format
                         // message. Text after a second ';' is ignored.
@@ -62,7 +62,7 @@ namespace Statistics
                     // cannot leave a partial set of points from this loop.
                     for (ulong i = 0; i < Convert.ToUInt64(dataValuePairs.Length); ++i)
                     {
-                        chart_BarChart.Series["Bar Chart"].Points.AddXY(dataValues[i], numericValues[i]);
+                        chart_BarChart.Series["Bar Chart"].Points.AddXY(dataLabels[i], numericValues[i]);
                     }
                 }
                 catch (Exception ee)
@@ -222,7 +222,7 @@ namespace Statistics
                 Int64 f1 = Convert.ToInt64(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_1.Value)));
                 Int64 f2 = Convert.ToInt64(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_2.Value)));
                 Int64 sum = (f1 + f2);
-                Int64 diff = Convert.ToInt64(f1 - f2);
+                Int64 diff = f1 - f2;
                 double quotient = (Convert.ToDouble(f1) / Convert.ToDouble(f2));
                 // f1 * f2 is a checked UInt64 product, so one beyond its range throws.
                 UInt64 factor = checked(Convert.ToUInt64(f1) * Convert.ToUInt64(f2));
@@ -254,7 +254,7 @@ namespace Statistics
                 Int64 f1 = Convert.ToInt64(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_1.Value)));
                 Int64 f2 = Convert.ToInt64(fnc.factorial(Convert.ToUInt64(numericUpDown_Factorial_2.Value)));
                 Int64 sum = (f1+f2);
-                Int64 diff = Convert.ToInt64(f1 - f2);
+                Int64 diff = f1 - f2;
                 double quotient = (Convert.ToDouble(f1) / Convert.ToDouble(f2));
                 UInt64 factor = checked(Convert.ToUInt64(f1) * Convert.ToUInt64(f2));
                 textBox_Factorial_Answer.Text = ("Sum: " + Convert.ToString(sum) + 
@@ -419,8 +419,6 @@ namespace Statistics
 
                     double zScore1;
                     double zScore2;
-                    double probability1;
-                    double probability2;
                     double totalProbability;
 
                     try
@@ -504,7 +502,7 @@ namespace Statistics
                     double actual;
 
                     double mean = Convert.ToDouble(textBox_CentralLimitTheorem_Mean.Text);
-                    double s = Convert.ToDouble(textBox_CentralLimitTheorem_SampleSize.Text);
+                    double sampleSize = Convert.ToDouble(textBox_CentralLimitTheorem_SampleSize.Text);
                     double std = Convert.ToDouble(textBox_CentralLimitTheorem_StandardDeviation.Text);
                     double value1 = Convert.ToDouble(textBox_CentralLimitTheorem_Value1.Text);
                     double value2 = Convert.ToDouble(textBox_CentralLimitTheorem_Value2.Text);
@@ -517,8 +515,8 @@ namespace Statistics
                     // with ties going to the even one: 1.234 becomes 123 and then 1.23. A |z|
                     // above about 327.67 overflows Int16 and throws. That exception lands in the
                     // outer catch and shows the numeric-format error.
-                    zScore1 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value1, s) * 100))) / 100;
-                    zScore2 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value2, s) * 100))) / 100;
+                    zScore1 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value1, sampleSize) * 100))) / 100;
+                    zScore2 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value2, sampleSize) * 100))) / 100;
 
                     try
                     {
@@ -533,8 +531,8 @@ namespace Statistics
                         // zScore2 may already hold table probabilities when a lookup throws. Only
                         // the first lookup can have overwritten one, so recomputing both resets
                         // them to z-scores before the fnc.getProbabilityFromZValue fallback runs.
-                        zScore1 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value1, s) * 100))) / 100;
-                        zScore2 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value2, s) * 100))) / 100;
+                        zScore1 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value1, sampleSize) * 100))) / 100;
+                        zScore2 = Convert.ToDouble(Convert.ToInt16((fnc.zScoreCentralLimitTheorem(mean, std, value2, sampleSize) * 100))) / 100;
 
                         // Math.Abs makes the result independent of which value is larger. Unlike
                         // the two-value probability tab, this handler never swaps value1 and

@@ -10,7 +10,7 @@ namespace Statistics
         // Calculate button event.
         private void button_ConfidenceIntervalWhenStandardDeviationIsKnown_Calculate_Click(object sender, EventArgs e)
         {
-            double standardDeviation, population, sampleSize, confidence, zValue, error, leftNumber, rightNumber;
+            double standardDeviation, average, sampleSize, confidence, zValue, error, leftNumber, rightNumber;
 
             // If any of the three inputs is blank, the method returns silently and the previous
             // answer stays shown.
@@ -21,7 +21,7 @@ namespace Statistics
             try
             {
                 standardDeviation = Convert.ToDouble(textBox_ConfidenceIntervalWhenStandardDeviationIsKnown_StandardDeviation.Text);
-                population = Convert.ToDouble(textBox_ConfidenceIntervalWhenStandardDeviationIsKnown_Average.Text);
+                average = Convert.ToDouble(textBox_ConfidenceIntervalWhenStandardDeviationIsKnown_Average.Text);
                 sampleSize = Convert.ToDouble(textBox_ConfidenceIntervalWhenStandardDeviationIsKnown_SampleSize.Text);
                 // The trackbar value is a whole percent, so a position of 95 becomes 0.95.
                 confidence = Convert.ToDouble((trackBar_ConfidenceIntervalWhenStandardDeviationIsKnown_Confidence.Value)) / 100f;
@@ -65,8 +65,8 @@ namespace Statistics
                 // (mean 172, σ 45, n 30, 99%): 2.58 · 45 / √30 ≈ 2.58 · 8.216 ≈ 21.2, giving about
                 // 150.8 ≤ µ ≤ 193.2.
                 error = zValue * (standardDeviation / Math.Sqrt(sampleSize));
-                leftNumber = population - error;
-                rightNumber = population + error;
+                leftNumber = average - error;
+                rightNumber = average + error;
 
                 textBox_ConfidenceIntervalWhenStandardDeviationIsKnown_Answer.Text = Convert.ToString(leftNumber) + " ≤ µ ≤ " + Convert.ToString(rightNumber) + "\r\n± " + Convert.ToString(error);
             }
@@ -124,11 +124,11 @@ namespace Statistics
                 // this gives 15.
                 if (size1 >= size2)
                 {
-                    degreesOfFreedom = Convert.ToInt64(size2) - 1;
+                    degreesOfFreedom = size2 - 1;
                 }
                 else
                 {
-                    degreesOfFreedom = Convert.ToInt64(size1) - 1;
+                    degreesOfFreedom = size1 - 1;
                 }
 
                 // The range check is done on the raw alpha before the variable alpha is
@@ -263,7 +263,7 @@ namespace Statistics
         // Plot points from input.
         private void button_ScatterPlot_RenderChart_Click(object sender, EventArgs e)
         {
-            string[] separators;
+            string[] dataValuePairs;
             string[] couple;
             double[] x, y, uX, uY, sumx_y, sumx2, sumy2;
             double Sumx = 0f, Sumy = 0f, Sumx_y = 0f, Sumx_2 = 0f, Sumy_2 = 0f, temp;
@@ -271,9 +271,9 @@ namespace Statistics
             // drawn only between the final minX and maxX.
             double minX = 9.9999999e+06, maxX = -9.9999999e+06;
             double correlationCoefficient;
-            string description;
+            string formattedInput;
             long N = 0;
-            long slopeCount, reps;
+            long passCount, reps;
             ulong i;
             double minRegressLine, maxRegressLine;
 
@@ -289,26 +289,26 @@ namespace Statistics
                 chart_ScatterPlot.Series["Scatter Plot"].Points.Clear();
                 chart_ScatterPlot.Series["Regression Line"].Points.Clear();
 
-                description = textBox_ScatterPlot_Input.Text.TrimStart(' ').TrimEnd(' ');
-                separators = description.Split(' ');
+                formattedInput = textBox_ScatterPlot_Input.Text.TrimStart(' ').TrimEnd(' ');
+                dataValuePairs = formattedInput.Split(' ');
 
                 chart_ScatterPlot.Titles.Clear();
                 chart_ScatterPlot.Titles.Add(textBox_ScatterPlot_Title.Text);
 
-                x = new double[separators.Length];
-                y = new double[separators.Length];
+                x = new double[dataValuePairs.Length];
+                y = new double[dataValuePairs.Length];
 
-                uX = new double[separators.Length];
-                uY = new double[separators.Length];
-                sumx_y = new double[separators.Length];
-                sumx2 = new double[separators.Length];
-                sumy2 = new double[separators.Length];
+                uX = new double[dataValuePairs.Length];
+                uY = new double[dataValuePairs.Length];
+                sumx_y = new double[dataValuePairs.Length];
+                sumx2 = new double[dataValuePairs.Length];
+                sumy2 = new double[dataValuePairs.Length];
 
-                for (i = 0; i < System.Convert.ToUInt64(separators.Length); i++)
+                for (i = 0; i < System.Convert.ToUInt64(dataValuePairs.Length); i++)
                 {
                     // A token without ';' has no couple[1], so the index access throws and the
                     // catch reports the format error. Anything after a second ';' is ignored.
-                    couple = separators[i].Split(';');
+                    couple = dataValuePairs[i].Split(';');
 
                     x[i] = Convert.ToDouble(couple[0]);
                     y[i] = Convert.ToDouble(couple[1]);
@@ -344,7 +344,7 @@ namespace Statistics
                 // use N + 1.
                 N = N - 1;
 
-                slopeCount = 0;
+                passCount = 0;
                 reps = y.Length;
 
                 // Intercept plus slope times minX, both from least squares over the sums. The same
@@ -354,7 +354,7 @@ namespace Statistics
 
                 // This is a bubble sort with as many passes as there are points. It orders the
                 // points by descending x and swaps y together with x so that pairs stay intact.
-                while (slopeCount < reps)
+                while (passCount < reps)
                 {
                     // Each pass compares neighbours, so y.Length - 1 comparisons are made. A
                     // single point makes no comparisons.
@@ -371,11 +371,11 @@ namespace Statistics
                             x[i] = temp;
                         }
                     }
-                    slopeCount++;
+                    passCount++;
                 }
 
-                // separators.Length equals x.Length, because the arrays were sized from it.
-                for (i = 0; i < System.Convert.ToUInt64(separators.Length); i++)
+                // dataValuePairs.Length equals x.Length, because the arrays were sized from it.
+                for (i = 0; i < System.Convert.ToUInt64(dataValuePairs.Length); i++)
                 {
 
                     chart_ScatterPlot.Series["Scatter Plot"].Points.AddXY(x[i], y[i]);
@@ -394,7 +394,7 @@ namespace Statistics
 
         private void button_Correlation_Calculate_Click(object sender, EventArgs e)
         {
-            string[] separators;
+            string[] dataValuePairs;
             string[] couple;
             double[] x, y, uX, uY, sumx_y, sumx2, sumy2;
             double Sumx = 0f, Sumy = 0f, Sumx_y = 0f, Sumx_2 = 0f, Sumy_2 = 0f, temp;
@@ -402,12 +402,12 @@ namespace Statistics
             double correlationCoefficient, testValue, criticalValue1;
             string description;
             long N = 0, df;
-            long slopeCount, reps;
+            long passCount, reps;
             ulong i;
             double minRegressLine, maxRegressLine;
             double sX;
             double intercept, slope, se, alpha;
-            string description2;
+            string formattedInput;
             double predictedX, predictedY;
             double yInterval;
 
@@ -427,21 +427,21 @@ namespace Statistics
             {
                 // Parsing follows the same rules as the scatter plot tab: single spaces between
                 // pairs, and ';' inside each pair.
-                description2 = textBox_Correlation_Input.Text.TrimStart(' ').TrimEnd(' ');
-                separators = description2.Split(' ');
+                formattedInput = textBox_Correlation_Input.Text.TrimStart(' ').TrimEnd(' ');
+                dataValuePairs = formattedInput.Split(' ');
 
-                x = new double[separators.Length];
-                y = new double[separators.Length];
+                x = new double[dataValuePairs.Length];
+                y = new double[dataValuePairs.Length];
 
-                uX = new double[separators.Length];
-                uY = new double[separators.Length];
-                sumx_y = new double[separators.Length];
-                sumx2 = new double[separators.Length];
-                sumy2 = new double[separators.Length];
+                uX = new double[dataValuePairs.Length];
+                uY = new double[dataValuePairs.Length];
+                sumx_y = new double[dataValuePairs.Length];
+                sumx2 = new double[dataValuePairs.Length];
+                sumy2 = new double[dataValuePairs.Length];
 
-                for (i = 0; i < System.Convert.ToUInt64(separators.Length); i++)
+                for (i = 0; i < System.Convert.ToUInt64(dataValuePairs.Length); i++)
                 {
-                    couple = separators[i].Split(';');
+                    couple = dataValuePairs[i].Split(';');
 
                     x[i] = Convert.ToDouble(couple[0]);
                     y[i] = Convert.ToDouble(couple[1]);
@@ -535,11 +535,11 @@ namespace Statistics
 
                 // The sort runs after the table and the sums are done. It changes only the order
                 // in which points are added to the chart.
-                slopeCount = 0;
+                passCount = 0;
                 reps = y.Length;
 
                 
-                while (slopeCount < reps)
+                while (passCount < reps)
                 {
                     for (i = 0; i < System.Convert.ToUInt64(y.Length - 1); i++)
                     {
@@ -554,10 +554,10 @@ namespace Statistics
                             x[i] = temp;
                         }
                     }
-                    slopeCount++;
+                    passCount++;
                 }
 
-                for (i = 0; i < System.Convert.ToUInt64(separators.Length); i++)
+                for (i = 0; i < System.Convert.ToUInt64(dataValuePairs.Length); i++)
                 {
 
                     chart_CorrelationAndRegression.Series["Scatter Plot"].Points.AddXY(x[i], y[i]);
@@ -689,14 +689,6 @@ namespace Statistics
         // This event is triggered when the "Probability of a quantity with a trait" numericUpDown value is changed.
         private void numericUpDown_MultiplicationRule_QuantityWithTrait_ValueChanged(object sender, EventArgs e)
         {
-            // This handler catches everything and does nothing.
-            try
-            {
-
-            }
-            catch (Exception)
-            {
-            }
         }
         
         // This event is triggerred when the "Probability that both dice are equal to" numericUpDown value is changed.
@@ -727,7 +719,7 @@ namespace Statistics
         // This event is triggered when the "Probability that the sum is less than" numericUpDown value is changed.
         private void numericUpDown_RollingDiceProbabilities_LessThan_ValueChanged(object sender, EventArgs e)
         {
-            int equalToCounter = 0;
+            int lessThanCounter = 0;
             int countCounter = 0;
             double answer = 0;
 
@@ -739,13 +731,13 @@ namespace Statistics
                     // sums 2 and 3, giving 3/36 ≈ 0.0833.
                     if (rolloneCounter + rolltwoCounter < numericUpDown_RollingDiceProbabilities_LessThan.Value)
                     {
-                        equalToCounter++;
+                        lessThanCounter++;
                     }
                     countCounter++;
                 }
             }
-            answer = Convert.ToDouble(equalToCounter) / Convert.ToDouble(countCounter);
-            textBox_RollingDiceProbabilities_SumLessThan.Text = Convert.ToString(equalToCounter) + "/" + Convert.ToString(countCounter) + " or " + Convert.ToString(answer);
+            answer = Convert.ToDouble(lessThanCounter) / Convert.ToDouble(countCounter);
+            textBox_RollingDiceProbabilities_SumLessThan.Text = Convert.ToString(lessThanCounter) + "/" + Convert.ToString(countCounter) + " or " + Convert.ToString(answer);
         }
     }
 }
