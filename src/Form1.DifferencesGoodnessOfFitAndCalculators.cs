@@ -340,12 +340,10 @@ namespace Statistics
                     double total_o_e2 = 0;
                     double total_o_e2_div_e = 0;
                     long sampleSize = 0;
-                    long sampleSize2 = 0;
                     counter = 0;
                     while (counter < Convert.ToUInt64(textBoxInput.Length))
                     {
                         totalObservedValue += x[counter];
-                        sampleSize2++;
                         counter++;
                     }
                     
@@ -385,9 +383,6 @@ namespace Statistics
                         chart_TestForGoodnesOfFit.Series["Observed Values"].Points.AddXY((double)(i + 1), x2[i]);
                     }
 
-                    // Calculate the correlation coefficient (r)
-                    double squareRoot = (double)((double)sampleSize2 * (double)totalE - (double)totalObservedValue * (double)totalPercent) / 
-                                        Math.Sqrt(((double)sampleSize2 * (double)total_o_e - (double)totalObservedValue * (double)totalObservedValue) * ((double)sampleSize2 * (double)total_o_e2 - (double)totalPercent * (double)totalPercent));
                     // The degrees of freedom are the number of categories minus one. The help
                     // example has 6 pairs, so df = 5.
                     long df = sampleSize - 1;
@@ -515,7 +510,7 @@ namespace Statistics
                 // The track bar holds whole hundredths, so a position of 61 means r = 0.61.
                 label_CoefficientOfDetermination_Input.Text = Convert.ToString((double)trackBar_CoefficientOfDetermination_Input.Value / 100);
 
-                double r = Convert.ToDouble((double)trackBar_CoefficientOfDetermination_Input.Value / 100);
+                double r = (double)trackBar_CoefficientOfDetermination_Input.Value / 100;
                 if ((r > 1) || (r < 0))
                 {
                     textBox_CoefficientOfDetermination_Answer.Text = "Error: Input must be a decimal between 0 and 1";
@@ -525,7 +520,6 @@ namespace Statistics
                     // With r = 0.61, r^2 = 0.3721 and 1 - r^2 = 0.6279, which are the numbers the
                     // help text quotes.
                     double determination = r * r;
-                    double nondetermination = 1 - determination;
                     textBox_CoefficientOfDetermination_Answer.Text = "Coefficient of determination (r^2): " + Convert.ToString(determination) +
                                                                       "\r\n" + Convert.ToString(determination * 100) + "% of the variation of y is due to the variation of x." +
                                                                       "\r\nCoefficient of nondetermination (1 - r^2): " + Convert.ToString(1 - determination) +
@@ -570,7 +564,7 @@ namespace Statistics
                     // The whole histogram is rebuilt from the accumulated lists on every add, so
                     // the labels and values must stay the same length.
                     chart_Histogram.Series["Histogram"].Points.Clear();
-                    for (int i = 0; i < Convert.ToInt64(listOfValues.Count); i++)
+                    for (int i = 0; i < listOfValues.Count; i++)
                     {
                         chart_Histogram.Series["Histogram"].Points.AddXY(listOfLabels[i], listOfValues[i]);
                     }
@@ -657,11 +651,11 @@ namespace Statistics
                 {
                     double margin = Convert.ToDouble(textBox_MinimumSampleSize_Error.Text);
                     double standardDeviation = Convert.ToDouble(textBox_MinimumSampleSize_StandardDeviation.Text);
-                    double confidenceInterval = (double)trackBar_MinimumSampleSize_ConfidenceInterval.Value / 100;
+                    double confidenceLevel = (double)trackBar_MinimumSampleSize_ConfidenceInterval.Value / 100;
                     // This is the tail area on each side. For a 95% level, (1 - 0.95) / 2 = 0.025,
                     // so the z value is looked up for a cumulative probability of 0.975.
-                    double percent = (1 - confidenceInterval) / 2;
-                    double zValue = fnc.getZValueFromProbability(1 - percent);
+                    double tailArea = (1 - confidenceLevel) / 2;
+                    double zValue = fnc.getZValueFromProbability(1 - tailArea);
 
                     // For 94% through 99%, the looked-up z is replaced by the two-decimal table
                     // values. This keeps the answers consistent with textbook examples such as

@@ -341,7 +341,7 @@ namespace Statistics
 
         #endregion
 
-        #region SECTION 1.1 --- Charts
+        #region Charts
 
         /// <summary>
         /// Draws observed counts against expected counts for a chi-square goodness-of-fit check.
@@ -350,11 +350,11 @@ namespace Statistics
         private void button_ANOVO_RenderChart_Click(object sender, EventArgs e)
         {
             string[] inputValues;
-            string[] labels;
+            string[] entryValues;
 
             double[] x;
-            double[] freq;
-            double[] relativeToFrequency;
+            double[] expectedPercent;
+            double[] expected;
             double[] sub;
             double[] subSquared;
             double[] ratio;
@@ -391,19 +391,19 @@ namespace Statistics
                     // All six arrays are sized to the entry count, so index i lines up across
                     // them.
                     x = new double[inputValues.Length];
-                    freq = new double[inputValues.Length];
-                    relativeToFrequency = new double[inputValues.Length];
+                    expectedPercent = new double[inputValues.Length];
+                    expected = new double[inputValues.Length];
                     sub = new double[inputValues.Length];
                     subSquared = new double[inputValues.Length];
                     ratio = new double[inputValues.Length];
 
                     for (i = 0; i < (ulong)inputValues.Length; ++i)
                     {
-                        // An entry without a semicolon has no labels[1]. The index exception lands
+                        // An entry without a semicolon has no entryValues[1]. The index exception lands
                         // in the catch below. Extra fields after the second are ignored.
-                        labels = inputValues[i].Split(';');
-                        x[i] = Convert.ToDouble(labels[0]);
-                        freq[i] = Convert.ToDouble(labels[1]);
+                        entryValues = inputValues[i].Split(';');
+                        x[i] = Convert.ToDouble(entryValues[0]);
+                        expectedPercent[i] = Convert.ToDouble(entryValues[1]);
 
                         // The observed total must be complete before any expected value is
                         // computed. That is why this is a separate first pass.
@@ -416,16 +416,16 @@ namespace Statistics
                         // With the sample data the total is 35+15+37+45+26+29 = 187, so the first
                         // expected value is 187 * 20 / 100 = 37.4. The percentages are not checked
                         // to add up to 100.
-                        relativeToFrequency[i] = (xSum * freq[i]) / 100;
+                        expected[i] = (xSum * expectedPercent[i]) / 100;
                         // Observed minus expected. For the first sample entry this is 35 - 37.4 =
                         // -2.4.
-                        sub[i] = x[i] - relativeToFrequency[i];
+                        sub[i] = x[i] - expected[i];
                         subSquared[i] = sub[i] * sub[i];
                         // This is the entry's chi-square term, (O - E)^2 / E. For the first sample
                         // entry it is 5.76 / 37.4, about 0.154. An expected percentage of 0 gives
                         // a division by zero in doubles, which yields Infinity or NaN rather than
                         // an exception.
-                        ratio[i] = subSquared[i] / relativeToFrequency[i];
+                        ratio[i] = subSquared[i] / expected[i];
                     }
 
                     chart_ANOVO.Series["Expected Values"].Points.Clear();
@@ -435,7 +435,7 @@ namespace Statistics
                     // share them, so each expected bar sits beside its observed bar.
                     for (int j = 0; j < ratio.Length; ++j)
                     {
-                        chart_ANOVO.Series["Expected Values"].Points.AddXY((double)(j + 1), relativeToFrequency[j]);
+                        chart_ANOVO.Series["Expected Values"].Points.AddXY((double)(j + 1), expected[j]);
                         chart_ANOVO.Series["Observed Values"].Points.AddXY((double)(j + 1), x[j]);
                     }
                 }
@@ -543,228 +543,204 @@ namespace Statistics
         /// </summary>
         private void percentileRankListOfValues_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_PercentileRankListOfValues_Calculate_Click(sender, obj);
+                this.button_PercentileRankListOfValues_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void chevyshevsTheorem_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_ChebyshevsTheorem_Calculate_Click(sender, obj);
+                this.button_ChebyshevsTheorem_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void chevyshevsTheoremRange_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_ChevyshevsTheoremRange_Calculate_Click(sender, obj);
+                this.button_ChevyshevsTheoremRange_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void standardDeviationAndOtherStatistics_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_StandardDeviation_Calculate_Click(sender, obj);
+                this.button_StandardDeviation_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void meanForGroupsOfRanges_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_MeanForGroupsOfRanges_Calculate_Click(sender, obj);
+                this.button_MeanForGroupsOfRanges_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void coefficientOfVariation_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_CoefficientOfVariation_Calculate_Click(sender, obj);
+                this.button_CoefficientOfVariation_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void zScore_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_ZScore_Calculate_Click(sender, obj);
+                this.button_ZScore_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void skewness_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_Skewness_Calculate_Click(sender, obj);
+                this.button_Skewness_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void convertVarianceAndStandardDeviation_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_ConvertVarianceAndStandardDeviation_Convert_Click(sender, obj);
+                this.button_ConvertVarianceAndStandardDeviation_Convert_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void histogram_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_Histogram_RenderChart_Click(sender, obj);
+                this.button_Histogram_RenderChart_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void frequencyPolygon_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_FrequencyPolygon_RenderChart_Click(sender, obj);
+                this.button_FrequencyPolygon_RenderChart_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void paretoChart_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_ParetoChart_RenderChart_Click(sender, obj);
+                this.button_ParetoChart_RenderChart_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void pieChart_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_PieChart_RenderChart_Click(sender, obj);
+                this.button_PieChart_RenderChart_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void barChart_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_BarChart_RenderChart_Click(sender, obj);
+                this.button_BarChart_RenderChart_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void scatterPlot_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_ScatterPlot_RenderChart_Click(sender, obj);
+                this.button_ScatterPlot_RenderChart_Click(sender, null);
                 e.Handled = true;
             }
         }
         private void chiSquareChart_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_ANOVO_RenderChart_Click(sender, obj);
+                this.button_ANOVO_RenderChart_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void xValue_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_XValue_Calculate_Click(sender, obj);
+                this.button_XValue_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void areaBetweenTwoZScores_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_AreaBetweenTwoZSccores_Calculate_Click(sender, obj);
+                this.button_AreaBetweenTwoZSccores_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void areaToTheLeftAndRighOfAZScore_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_AreaToTheLeftAndRightOfAZScore_Calculate_Click(sender, obj);
+                this.button_AreaToTheLeftAndRightOfAZScore_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void centralLimitTheorem_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_CentralLimitTheorem_Calculate_Click(sender, obj);
+                this.button_CentralLimitTheorem_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void findAZScore_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_FindAZScore_Calculate_Click(sender, obj);
+                this.button_FindAZScore_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void percentileValueStandardNormalDistribution_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_PercentileValue_Calculate_Click(sender, obj);
+                this.button_PercentileValue_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void ConfidenceIntervalWhenStandardDeviationIsKnown_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_ConfidenceIntervalWhenStandardDeviationIsKnown_Calculate_Click(sender, obj);
+                this.button_ConfidenceIntervalWhenStandardDeviationIsKnown_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void minimumSampleSize_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_MinimumSampleSize_Calculate_Click(sender, obj);
+                this.button_MinimumSampleSize_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
@@ -781,19 +757,17 @@ namespace Statistics
             // only in whether the second value is present.
             if (textBox_ProbablilityBetweenTwoValues_Mean.Text != string.Empty && textBox_ProbablilityBetweenTwoValues_StandardDeviation.Text != string.Empty && textBox_ProbablilityBetweenTwoValues_1.Text != string.Empty && textBox_ProbablilityBetweenTwoValues_2.Text != string.Empty)
             { 
-                EventArgs obj = null;
                 if (e.KeyChar == (char)Keys.Enter)
                 {
-                    this.button_ProbablilityBetweenTwoValues_Calculate_Click(sender, obj);
+                    this.button_ProbablilityBetweenTwoValues_Calculate_Click(sender, null);
                     e.Handled = true;
                 }
             }
             else if (textBox_ProbablilityBetweenTwoValues_Mean.Text != string.Empty && textBox_ProbablilityBetweenTwoValues_StandardDeviation.Text != string.Empty && textBox_ProbablilityBetweenTwoValues_1.Text != string.Empty)
             {
-                EventArgs obj = null;
                 if (e.KeyChar == (char)Keys.Enter)
                 {
-                    this.button_ProbabilityBetweenTwoValues_CalculateOneValue_Click(sender, obj);
+                    this.button_ProbabilityBetweenTwoValues_CalculateOneValue_Click(sender, null);
                     e.Handled = true;
                 }
             }
@@ -801,40 +775,36 @@ namespace Statistics
 
         private void testingForAMean_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_TestForAMean_Calculate_Click(sender, obj);
+                this.button_TestForAMean_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void rejectOrDoNotRejectNullHypothesis_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_TestForAMean_RejectOrDoNotRejectCalculate_Click(sender, obj);
+                this.button_TestForAMean_RejectOrDoNotRejectCalculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void zTestForProportions_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_ZTestForProportions_Calculate_Click(sender, obj);
+                this.button_ZTestForProportions_Calculate_Click(sender, null);
                 e.Handled = true;
             }
         }
 
         private void testTheDifferenceOfMeansConvertStandardDeviation_KeyPress(object sender, KeyPressEventArgs e)
         {
-            EventArgs obj = null;
             if (e.KeyChar == (char)Keys.Enter)
             {
-                this.button_TestTheDifferenceOfMeans_Convert_Click(sender, obj);
+                this.button_TestTheDifferenceOfMeans_Convert_Click(sender, null);
                 e.Handled = true;
             }
         }
