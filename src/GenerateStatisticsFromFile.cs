@@ -34,7 +34,6 @@ namespace Statistics
         private double interQuartileRange_1=0;
         private double standardDeviationEstimate_1=0;
         private double cVar_1=0;
-        private int index=0;
 
         private double average_2=0; // used in calculation of the mean
         private double[] values2;
@@ -56,7 +55,6 @@ namespace Statistics
         private double cVar_2=0;
         private double skewness_2;
         private string skewnessString_2="";
-        string inputToBeTrimmed;
         private string[] userInput1; // user's data from the first file
         private string[] userInput2; // user's data from the second file
 
@@ -81,16 +79,16 @@ namespace Statistics
         private double confidence97Right_1=0;
         private double confidence98Right_1=0;
         private double confidence99Right_1=0;
-        private double mathCruncher90_1=0;
-        private double mathCruncher91_1=0;
-        private double mathCruncher92_1=0;
-        private double mathCruncher93_1=0;
-        private double mathCruncher94_1=0;
-        private double mathCruncher95_1=0;
-        private double mathCruncher96_1=0;
-        private double mathCruncher97_1=0;
-        private double mathCruncher98_1=0;
-        private double mathCruncher99_1=0;
+        private double marginOfError90_1=0;
+        private double marginOfError91_1=0;
+        private double marginOfError92_1=0;
+        private double marginOfError93_1=0;
+        private double marginOfError94_1=0;
+        private double marginOfError95_1=0;
+        private double marginOfError96_1=0;
+        private double marginOfError97_1=0;
+        private double marginOfError98_1=0;
+        private double marginOfError99_1=0;
         private double confidence90Left_2=0;
         private double confidence91Left_2=0;
         private double confidence92Left_2=0;
@@ -111,16 +109,16 @@ namespace Statistics
         private double confidence97Right_2=0;
         private double confidence98Right_2=0;
         private double confidence99Right_2=0;
-        private double mathCruncher90_2=0;
-        private double mathCruncher91_2=0;
-        private double mathCruncher92_2=0;
-        private double mathCruncher93_2=0;
-        private double mathCruncher94_2=0;
-        private double mathCruncher95_2=0;
-        private double mathCruncher96_2=0;
-        private double mathCruncher97_2=0;
-        private double mathCruncher98_2=0;
-        private double mathCruncher99_2=0;
+        private double marginOfError90_2=0;
+        private double marginOfError91_2=0;
+        private double marginOfError92_2=0;
+        private double marginOfError93_2=0;
+        private double marginOfError94_2=0;
+        private double marginOfError95_2=0;
+        private double marginOfError96_2=0;
+        private double marginOfError97_2=0;
+        private double marginOfError98_2=0;
+        private double marginOfError99_2=0;
         private double comparisonConfidence90Left_2=0;
         private double comparisonConfidence91Left_2=0;
         private double comparisonConfidence92Left_2=0;
@@ -154,17 +152,13 @@ namespace Statistics
         private double sum=0;
         private double σ1 = 0;
         private double σ2 = 0;
-        private double p; // p hat
-        private double q; // 1- p hat
-        private double pHat1;
-        private double pHat2;
         private string rejectOrNotα05="";
         private string rejectOrNotα01="";
         /// <summary>
         /// df is computed during a comparison run.
         /// </summary>
         private long df;
-        private double α=0;
+        private double zCriticalValue=0;
 
         private string fileExtension;
 
@@ -315,43 +309,43 @@ namespace Statistics
                 }
                 if (checkBox_ConfidenceInterval90.Checked == true)
                 {
-                    file.WriteLine("90%: " + Convert.ToString(confidence90Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence90Right_1) + "   ±: " + Convert.ToString(mathCruncher90_1));
+                    file.WriteLine("90%: " + Convert.ToString(confidence90Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence90Right_1) + "   ±: " + Convert.ToString(marginOfError90_1));
                 }
                 if (checkBox_ConfidenceInterval91.Checked == true)
                 {
-                    file.WriteLine("91%: " + Convert.ToString(confidence91Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence91Right_1) + "   ±: " + Convert.ToString(mathCruncher91_1));
+                    file.WriteLine("91%: " + Convert.ToString(confidence91Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence91Right_1) + "   ±: " + Convert.ToString(marginOfError91_1));
                 }
                 if (checkBox_ConfidenceInterval92.Checked == true)
                 {
-                    file.WriteLine("92%: " + Convert.ToString(confidence92Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence92Right_1) + "   ±: " + Convert.ToString(mathCruncher92_1));
+                    file.WriteLine("92%: " + Convert.ToString(confidence92Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence92Right_1) + "   ±: " + Convert.ToString(marginOfError92_1));
                 }
                 if (checkBox_ConfidenceInterval93.Checked == true)
                 {
-                    file.WriteLine("93%: " + Convert.ToString(confidence93Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence93Right_1) + "   ±: " + Convert.ToString(mathCruncher93_1));
+                    file.WriteLine("93%: " + Convert.ToString(confidence93Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence93Right_1) + "   ±: " + Convert.ToString(marginOfError93_1));
                 }
                 if (checkBox_ConfidenceInterval94.Checked == true)
                 {
-                    file.WriteLine("94%: " + Convert.ToString(confidence94Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence94Right_1) + "   ±: " + Convert.ToString(mathCruncher94_1));
+                    file.WriteLine("94%: " + Convert.ToString(confidence94Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence94Right_1) + "   ±: " + Convert.ToString(marginOfError94_1));
                 }
                 if (checkBox_ConfidenceInterval95.Checked == true)
                 {
-                    file.WriteLine("95%: " + Convert.ToString(confidence95Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence95Right_1) + "   ±: " + Convert.ToString(mathCruncher95_1));
+                    file.WriteLine("95%: " + Convert.ToString(confidence95Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence95Right_1) + "   ±: " + Convert.ToString(marginOfError95_1));
                 }
                 if (checkBox_ConfidenceInterval96.Checked == true)
                 {
-                    file.WriteLine("96%: " + Convert.ToString(confidence96Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence96Right_1) + "   ±: " + Convert.ToString(mathCruncher96_1));
+                    file.WriteLine("96%: " + Convert.ToString(confidence96Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence96Right_1) + "   ±: " + Convert.ToString(marginOfError96_1));
                 }
                 if (checkBox_ConfidenceInterval97.Checked == true)
                 {
-                    file.WriteLine("97%: " + Convert.ToString(confidence97Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence97Right_1) + "   ±: " + Convert.ToString(mathCruncher97_1));
+                    file.WriteLine("97%: " + Convert.ToString(confidence97Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence97Right_1) + "   ±: " + Convert.ToString(marginOfError97_1));
                 }
                 if (checkBox_ConfidenceInterval98.Checked == true)
                 {
-                    file.WriteLine("98%: " + Convert.ToString(confidence98Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence98Right_1) + "   ±: " + Convert.ToString(mathCruncher98_1));
+                    file.WriteLine("98%: " + Convert.ToString(confidence98Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence98Right_1) + "   ±: " + Convert.ToString(marginOfError98_1));
                 }
                 if (checkBox_ConfidenceInterval99.Checked == true)
                 {
-                    file.WriteLine("99%: " + Convert.ToString(confidence99Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence99Right_1) + "   ±: " + Convert.ToString(mathCruncher99_1));
+                    file.WriteLine("99%: " + Convert.ToString(confidence99Left_1) + " ≤ µ ≤ " + Convert.ToString(confidence99Right_1) + "   ±: " + Convert.ToString(marginOfError99_1));
                 }
                 file.WriteLine("\r\nData:");
                 // The data is written space-separated on one line, with each value trimmed of
@@ -434,43 +428,43 @@ namespace Statistics
                     }
                     if (checkBox_ConfidenceInterval90.Checked == true)
                     {
-                        file.WriteLine("90%: " + Convert.ToString(confidence90Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence90Right_2) + "   ±: " + Convert.ToString(mathCruncher90_2));
+                        file.WriteLine("90%: " + Convert.ToString(confidence90Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence90Right_2) + "   ±: " + Convert.ToString(marginOfError90_2));
                     }
                     if (checkBox_ConfidenceInterval91.Checked == true)
                     {
-                        file.WriteLine("91%: " + Convert.ToString(confidence91Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence91Right_2) + "   ±: " + Convert.ToString(mathCruncher91_2));
+                        file.WriteLine("91%: " + Convert.ToString(confidence91Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence91Right_2) + "   ±: " + Convert.ToString(marginOfError91_2));
                     }
                     if (checkBox_ConfidenceInterval92.Checked == true)
                     {
-                        file.WriteLine("92%: " + Convert.ToString(confidence92Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence92Right_2) + "   ±: " + Convert.ToString(mathCruncher92_2));
+                        file.WriteLine("92%: " + Convert.ToString(confidence92Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence92Right_2) + "   ±: " + Convert.ToString(marginOfError92_2));
                     }
                     if (checkBox_ConfidenceInterval93.Checked == true)
                     {
-                        file.WriteLine("93%: " + Convert.ToString(confidence93Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence93Right_2) + "   ±: " + Convert.ToString(mathCruncher93_2));
+                        file.WriteLine("93%: " + Convert.ToString(confidence93Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence93Right_2) + "   ±: " + Convert.ToString(marginOfError93_2));
                     }
                     if (checkBox_ConfidenceInterval94.Checked == true)
                     {
-                        file.WriteLine("94%: " + Convert.ToString(confidence94Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence94Right_2) + "   ±: " + Convert.ToString(mathCruncher94_2));
+                        file.WriteLine("94%: " + Convert.ToString(confidence94Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence94Right_2) + "   ±: " + Convert.ToString(marginOfError94_2));
                     }
                     if (checkBox_ConfidenceInterval95.Checked == true)
                     {
-                        file.WriteLine("95%: " + Convert.ToString(confidence95Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence95Right_2) + "   ±: " + Convert.ToString(mathCruncher95_2));
+                        file.WriteLine("95%: " + Convert.ToString(confidence95Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence95Right_2) + "   ±: " + Convert.ToString(marginOfError95_2));
                     }
                     if (checkBox_ConfidenceInterval96.Checked == true)
                     {
-                        file.WriteLine("96%: " + Convert.ToString(confidence96Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence96Right_2) + "   ±: " + Convert.ToString(mathCruncher96_2));
+                        file.WriteLine("96%: " + Convert.ToString(confidence96Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence96Right_2) + "   ±: " + Convert.ToString(marginOfError96_2));
                     }
                     if (checkBox_ConfidenceInterval97.Checked == true)
                     {
-                        file.WriteLine("97%: " + Convert.ToString(confidence97Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence97Right_2) + "   ±: " + Convert.ToString(mathCruncher97_2));
+                        file.WriteLine("97%: " + Convert.ToString(confidence97Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence97Right_2) + "   ±: " + Convert.ToString(marginOfError97_2));
                     }
                     if (checkBox_ConfidenceInterval98.Checked == true)
                     {
-                        file.WriteLine("98%: " + Convert.ToString(confidence98Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence98Right_2) + "   ±: " + Convert.ToString(mathCruncher98_2));
+                        file.WriteLine("98%: " + Convert.ToString(confidence98Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence98Right_2) + "   ±: " + Convert.ToString(marginOfError98_2));
                     }
                     if (checkBox_ConfidenceInterval99.Checked == true)
                     {
-                        file.WriteLine("99%: " + Convert.ToString(confidence99Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence99Right_2) + "   ±: " + Convert.ToString(mathCruncher99_2));
+                        file.WriteLine("99%: " + Convert.ToString(confidence99Left_2) + " ≤ µ ≤ " + Convert.ToString(confidence99Right_2) + "   ±: " + Convert.ToString(marginOfError99_2));
                     }
                     file.WriteLine("\r\nData:");
                     for (long index = 0; index < userInput2.Length; index++)
@@ -718,7 +712,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval90.Checked == true)
                 {
                     gfx.DrawString("90%: " + Convert.ToString(confidence90Left_1) + " ≤ µ ≤ " + 
-                                   Convert.ToString(confidence90Right_1) + "   ±: " + Convert.ToString(mathCruncher90_1), 
+                                   Convert.ToString(confidence90Right_1) + "   ±: " + Convert.ToString(marginOfError90_1), 
                                    font, 
                                    XBrushes.Black, 
                                    5, 
@@ -728,7 +722,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval91.Checked == true)
                 {
                     gfx.DrawString("91%: " + Convert.ToString(confidence91Left_1) + " ≤ µ ≤ " +
-                        Convert.ToString(confidence91Right_1) + "   ±: " + Convert.ToString(mathCruncher91_1),
+                        Convert.ToString(confidence91Right_1) + "   ±: " + Convert.ToString(marginOfError91_1),
                         font,
                         XBrushes.Black,
                         5,
@@ -738,7 +732,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval92.Checked == true)
                 {
                     gfx.DrawString("92%: " + Convert.ToString(confidence92Left_1) + " ≤ µ ≤ " +
-                        Convert.ToString(confidence92Right_1) + "   ±: " + Convert.ToString(mathCruncher92_1),
+                        Convert.ToString(confidence92Right_1) + "   ±: " + Convert.ToString(marginOfError92_1),
                         font,
                         XBrushes.Black,
                         5,
@@ -748,7 +742,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval93.Checked == true)
                 {
                     gfx.DrawString("93%: " + Convert.ToString(confidence93Left_1) + " ≤ µ ≤ " +
-                        Convert.ToString(confidence93Right_1) + "   ±: " + Convert.ToString(mathCruncher93_1),
+                        Convert.ToString(confidence93Right_1) + "   ±: " + Convert.ToString(marginOfError93_1),
                         font,
                         XBrushes.Black,
                         5,
@@ -758,7 +752,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval94.Checked == true)
                 {
                     gfx.DrawString("94%: " + Convert.ToString(confidence94Left_1) + " ≤ µ ≤ " +
-                        Convert.ToString(confidence94Right_1) + "   ±: " + Convert.ToString(mathCruncher94_1),
+                        Convert.ToString(confidence94Right_1) + "   ±: " + Convert.ToString(marginOfError94_1),
                         font,
                         XBrushes.Black,
                         5,
@@ -768,7 +762,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval95.Checked == true)
                 {
                     gfx.DrawString("95%: " + Convert.ToString(confidence95Left_1) + " ≤ µ ≤ " +
-                        Convert.ToString(confidence95Right_1) + "   ±: " + Convert.ToString(mathCruncher95_1),
+                        Convert.ToString(confidence95Right_1) + "   ±: " + Convert.ToString(marginOfError95_1),
                         font,
                         XBrushes.Black,
                         5,
@@ -779,7 +773,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval96.Checked == true)
                 {
                     gfx.DrawString("96%: " + Convert.ToString(confidence96Left_1) + " ≤ µ ≤ " +
-                        Convert.ToString(confidence96Right_1) + "   ±: " + Convert.ToString(mathCruncher96_1),
+                        Convert.ToString(confidence96Right_1) + "   ±: " + Convert.ToString(marginOfError96_1),
                         font,
                         XBrushes.Black,
                         5,
@@ -789,7 +783,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval97.Checked == true)
                 {
                     gfx.DrawString("97%: " + Convert.ToString(confidence97Left_1) + " ≤ µ ≤ " +
-                        Convert.ToString(confidence97Right_1) + "   ±: " + Convert.ToString(mathCruncher97_1),
+                        Convert.ToString(confidence97Right_1) + "   ±: " + Convert.ToString(marginOfError97_1),
                         font,
                         XBrushes.Black,
                         5,
@@ -799,7 +793,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval98.Checked == true)
                 {
                     gfx.DrawString("98%: " + Convert.ToString(confidence98Left_1) + " ≤ µ ≤ " +
-                        Convert.ToString(confidence98Right_1) + "   ±: " + Convert.ToString(mathCruncher98_1),
+                        Convert.ToString(confidence98Right_1) + "   ±: " + Convert.ToString(marginOfError98_1),
                         font,
                         XBrushes.Black,
                         5,
@@ -809,7 +803,7 @@ namespace Statistics
                 if (checkBox_ConfidenceInterval99.Checked == true)
                 {
                     gfx.DrawString("99%: " + Convert.ToString(confidence99Left_1) + " ≤ µ ≤ " +
-                        Convert.ToString(confidence99Right_1) + "   ±: " + Convert.ToString(mathCruncher99_1),
+                        Convert.ToString(confidence99Right_1) + "   ±: " + Convert.ToString(marginOfError99_1),
                         font,
                         XBrushes.Black,
                         5,
@@ -949,7 +943,7 @@ namespace Statistics
                               {
                                   gfx3.DrawString("90%: " + Convert.ToString(confidence90Left_2) + " ≤ µ ≤ " + 
                                                   Convert.ToString(confidence90Right_2) + "   ±: " + 
-                                                  Convert.ToString(mathCruncher90_2), font, XBrushes.Black, 
+                                                  Convert.ToString(marginOfError90_2), font, XBrushes.Black, 
                                                   5, 
                                                   lineNumber);
                                   lineNumber += lineSpace;
@@ -957,7 +951,7 @@ namespace Statistics
                               if (checkBox_ConfidenceInterval91.Checked == true)
                               {
                                   gfx3.DrawString("91%: " + Convert.ToString(confidence91Left_2) + " ≤ µ ≤ " +
-                                      Convert.ToString(confidence91Right_2) + "   ±: " + Convert.ToString(mathCruncher91_2),
+                                      Convert.ToString(confidence91Right_2) + "   ±: " + Convert.ToString(marginOfError91_2),
                                       font,
                                       XBrushes.Black,
                                       5,
@@ -967,7 +961,7 @@ namespace Statistics
                               if (checkBox_ConfidenceInterval92.Checked == true)
                               {
                                   gfx3.DrawString("92%: " + Convert.ToString(confidence92Left_2) + " ≤ µ ≤ " +
-                                      Convert.ToString(confidence92Right_2) + "   ±: " + Convert.ToString(mathCruncher92_2),
+                                      Convert.ToString(confidence92Right_2) + "   ±: " + Convert.ToString(marginOfError92_2),
                                       font,
                                       XBrushes.Black,
                                       5,
@@ -977,7 +971,7 @@ namespace Statistics
                               if (checkBox_ConfidenceInterval93.Checked == true)
                               {
                                   gfx3.DrawString("93%: " + Convert.ToString(confidence93Left_2) + " ≤ µ ≤ " +
-                                      Convert.ToString(confidence93Right_2) + "   ±: " + Convert.ToString(mathCruncher93_2),
+                                      Convert.ToString(confidence93Right_2) + "   ±: " + Convert.ToString(marginOfError93_2),
                                       font,
                                       XBrushes.Black,
                                       5,
@@ -987,7 +981,7 @@ namespace Statistics
                               if (checkBox_ConfidenceInterval94.Checked == true)
                               {
                                   gfx3.DrawString("94%: " + Convert.ToString(confidence94Left_2) + " ≤ µ ≤ " +
-                                      Convert.ToString(confidence94Right_2) + "   ±: " + Convert.ToString(mathCruncher94_2),
+                                      Convert.ToString(confidence94Right_2) + "   ±: " + Convert.ToString(marginOfError94_2),
                                       font,
                                       XBrushes.Black,
                                       5,
@@ -997,7 +991,7 @@ namespace Statistics
                               if (checkBox_ConfidenceInterval95.Checked == true)
                               {
                                   gfx3.DrawString("95%: " + Convert.ToString(confidence95Left_2) + " ≤ µ ≤ " +
-                                      Convert.ToString(confidence95Right_2) + "   ±: " + Convert.ToString(mathCruncher95_2),
+                                      Convert.ToString(confidence95Right_2) + "   ±: " + Convert.ToString(marginOfError95_2),
                                       font,
                                       XBrushes.Black,
                                       5,
@@ -1008,7 +1002,7 @@ namespace Statistics
                               if (checkBox_ConfidenceInterval96.Checked == true)
                               {
                                   gfx3.DrawString("96%: " + Convert.ToString(confidence96Left_2) + " ≤ µ ≤ " +
-                                      Convert.ToString(confidence96Right_2) + "   ±: " + Convert.ToString(mathCruncher96_2),
+                                      Convert.ToString(confidence96Right_2) + "   ±: " + Convert.ToString(marginOfError96_2),
                                       font,
                                       XBrushes.Black,
                                       5,
@@ -1018,7 +1012,7 @@ namespace Statistics
                               if (checkBox_ConfidenceInterval97.Checked == true)
                               {
                                   gfx3.DrawString("97%: " + Convert.ToString(confidence97Left_2) + " ≤ µ ≤ " +
-                                      Convert.ToString(confidence97Right_2) + "   ±: " + Convert.ToString(mathCruncher97_2),
+                                      Convert.ToString(confidence97Right_2) + "   ±: " + Convert.ToString(marginOfError97_2),
                                       font,
                                       XBrushes.Black,
                                       5,
@@ -1028,7 +1022,7 @@ namespace Statistics
                               if (checkBox_ConfidenceInterval98.Checked == true)
                               {
                                   gfx3.DrawString("98%: " + Convert.ToString(confidence98Left_2) + " ≤ µ ≤ " +
-                                      Convert.ToString(confidence98Right_2) + "   ±: " + Convert.ToString(mathCruncher98_2),
+                                      Convert.ToString(confidence98Right_2) + "   ±: " + Convert.ToString(marginOfError98_2),
                                       font,
                                       XBrushes.Black,
                                       5,
@@ -1038,7 +1032,7 @@ namespace Statistics
                               if (checkBox_ConfidenceInterval99.Checked == true)
                               {
                                   gfx3.DrawString("99%: " + Convert.ToString(confidence99Left_2) + " ≤ µ ≤ " +
-                                      Convert.ToString(confidence99Right_2) + "   ±: " + Convert.ToString(mathCruncher99_2),
+                                      Convert.ToString(confidence99Right_2) + "   ±: " + Convert.ToString(marginOfError99_2),
                                       font,
                                       XBrushes.Black,
                                       5,
@@ -1389,8 +1383,7 @@ namespace Statistics
                             maximumDataValue_1 = double.MinValue;
                             for (index = 0; index < userInput1.Length; index++) // trims each line and adds each line to the variable sum. also looks for minimum and maximum data values
                             {
-                                inputToBeTrimmed = userInput1[index].TrimEnd(' ').TrimStart(' ');
-                                temp = Convert.ToDouble(inputToBeTrimmed); // attempts to convert each string into a double.  this will throw an exception
+                                temp = Convert.ToDouble(userInput1[index].TrimEnd(' ').TrimStart(' ')); // attempts to convert each string into a double.  this will throw an exception
                                                                            // if the file being analyzed does not contain the right information as described above.
                                 sum = sum + temp; // in that case, the program will display a message box telling the user that the 
                                                   // file being analyzed should only contain numerics
@@ -1451,7 +1444,7 @@ namespace Statistics
                             {
                                 // Integer division already rounds down, so with n = 5 the median
                                 // is values1[2].
-                                index = Convert.ToInt32(userInput1.Length / 2); // note: the index of the median in odd-length arrays of data is the length of 
+                                index = userInput1.Length / 2; // note: the index of the median in odd-length arrays of data is the length of 
                                                                                 // userInput1/2 rounded down
                                 median_1 = values1[index];
                             }
@@ -1529,67 +1522,64 @@ namespace Statistics
                             z = zTable.getZScore(1 - mathCruncher);
                             // The margin is z * sd / √n. For example, z = 1.96, sd = 10 and n = 25
                             // give 1.96 * 2 = 3.92.
-                            mathCruncher90_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence90Left_1 = average_1 - mathCruncher90_1;
-                            confidence90Right_1 = average_1 + mathCruncher90_1;
+                            marginOfError90_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence90Left_1 = average_1 - marginOfError90_1;
+                            confidence90Right_1 = average_1 + marginOfError90_1;
 
                             mathCruncher = (1 - 0.91) / 2; // α/2 for a 91% confidence interval
                             z = zTable.getZScore(1 - mathCruncher);
-                            mathCruncher91_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence91Left_1 = average_1 - mathCruncher91_1;
-                            confidence91Right_1 = average_1 + mathCruncher91_1;
+                            marginOfError91_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence91Left_1 = average_1 - marginOfError91_1;
+                            confidence91Right_1 = average_1 + marginOfError91_1;
 
                             mathCruncher = (1 - 0.92) / 2; // α/2 for a 92% confidence interval
                             z = zTable.getZScore(1 - mathCruncher);
-                            mathCruncher92_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence92Left_1 = average_1 - mathCruncher92_1;
-                            confidence92Right_1 = average_1 + mathCruncher92_1;
+                            marginOfError92_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence92Left_1 = average_1 - marginOfError92_1;
+                            confidence92Right_1 = average_1 + marginOfError92_1;
 
                             mathCruncher = (1 - 0.93) / 2; // α/2 for a 93% confidence interval
                             z = zTable.getZScore(1 - mathCruncher);
-                            mathCruncher93_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence93Left_1 = average_1 - mathCruncher93_1;
-                            confidence93Right_1 = average_1 + mathCruncher93_1;
+                            marginOfError93_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence93Left_1 = average_1 - marginOfError93_1;
+                            confidence93Right_1 = average_1 + marginOfError93_1;
 
                             // From 94% upward the critical values are fixed constants rather than
                             // looked up, so changing the z table has no effect on these levels.
                             z = 1.88;
-                            mathCruncher94_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence94Left_1 = average_1 - mathCruncher94_1;
-                            confidence94Right_1 = average_1 + mathCruncher94_1;
+                            marginOfError94_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence94Left_1 = average_1 - marginOfError94_1;
+                            confidence94Right_1 = average_1 + marginOfError94_1;
 
                             z = 1.9600;
-                            mathCruncher95_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence95Left_1 = average_1 - mathCruncher95_1;
-                            confidence95Right_1 = average_1 + mathCruncher95_1;
+                            marginOfError95_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence95Left_1 = average_1 - marginOfError95_1;
+                            confidence95Right_1 = average_1 + marginOfError95_1;
 
                             z = 2.0500;
-                            mathCruncher96_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence96Left_1 = average_1 - mathCruncher96_1;
-                            confidence96Right_1 = average_1 + mathCruncher96_1;
+                            marginOfError96_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence96Left_1 = average_1 - marginOfError96_1;
+                            confidence96Right_1 = average_1 + marginOfError96_1;
 
                             z = 2.17;
-                            mathCruncher97_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence97Left_1 = average_1 - mathCruncher97_1;
-                            confidence97Right_1 = average_1 + mathCruncher97_1;
+                            marginOfError97_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence97Left_1 = average_1 - marginOfError97_1;
+                            confidence97Right_1 = average_1 + marginOfError97_1;
 
                             z = 2.3300;
-                            mathCruncher98_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence98Left_1 = average_1 - mathCruncher98_1;
-                            confidence98Right_1 = average_1 + mathCruncher98_1;
+                            marginOfError98_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence98Left_1 = average_1 - marginOfError98_1;
+                            confidence98Right_1 = average_1 + marginOfError98_1;
 
                             z = 2.5800;
-                            mathCruncher99_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
-                            confidence99Left_1 = average_1 - mathCruncher99_1;
-                            confidence99Right_1 = average_1 + mathCruncher99_1;
+                            marginOfError99_1 = z * (standardDeviation_1 / Math.Sqrt(userInput1.Length));
+                            confidence99Left_1 = average_1 - marginOfError99_1;
+                            confidence99Right_1 = average_1 + marginOfError99_1;
 
                             // The second file goes through the same steps as the first, and the
                             // results are stored in the _2 fields.
                             if (checkBox_CompareSecondFile.Checked == true) // does the same calculations but for the second file and stores the information into
                             {                                               // new variables
-                                userInput2 = System.IO.File.ReadAllLines(fileName2);
-                                values2 = new double[userInput2.Length];
-                                n2 = userInput2.Length;
                                 userInput2 = System.IO.File.ReadAllLines(fileName2); // reads all lines in the second file
                                 values2 = new double[userInput2.Length];
                                 n2 = userInput2.Length;
@@ -1599,8 +1589,7 @@ namespace Statistics
                                 maximumDataValue_2 = double.MinValue;
                                 for (index = 0; index < userInput2.Length; index++) // trims each line and adds each line to the variable sum. also looks for minimum and maximum data values
                                 {
-                                    inputToBeTrimmed = userInput2[index].TrimEnd(' ').TrimStart(' ');
-                                    temp = Convert.ToDouble(inputToBeTrimmed);
+                                    temp = Convert.ToDouble(userInput2[index].TrimEnd(' ').TrimStart(' '));
                                     sum = sum + temp;
                                     if (temp < minimumDataValue_2) // if the current data value is less than the minimumDataValue, then the new minimum data value is the current data value
                                     {                              // else, the minimum data value does not change
@@ -1644,7 +1633,7 @@ namespace Statistics
                                 }
                                 else // else, the median is the element that is in the middle of values2
                                 {
-                                    index = Convert.ToInt32(userInput2.Length / 2); // note: the index of the median in odd-length arrays of data is the length of 
+                                    index = userInput2.Length / 2; // note: the index of the median in odd-length arrays of data is the length of 
                                                                                     // userInput2/2 rounded down
                                     median_2 = values2[index];
                                 }
@@ -1706,58 +1695,58 @@ namespace Statistics
                                 // calculates confidence intervals
                                 mathCruncher = (1 - 0.90) / 2; // α/2 for a 90% confidence interval
                                 z = zTable.getZScore(1 - mathCruncher);
-                                mathCruncher90_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence90Left_2 = average_2 - mathCruncher90_2;
-                                confidence90Right_2 = average_2 + mathCruncher90_2;
+                                marginOfError90_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence90Left_2 = average_2 - marginOfError90_2;
+                                confidence90Right_2 = average_2 + marginOfError90_2;
 
 
                                 mathCruncher = (1 - 0.91) / 2; // α/2 for a 91% confidence interval
                                 z = zTable.getZScore(1 - mathCruncher);
-                                mathCruncher91_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence91Left_2 = average_2 - mathCruncher91_2;
-                                confidence91Right_2 = average_2 + mathCruncher91_2;
+                                marginOfError91_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence91Left_2 = average_2 - marginOfError91_2;
+                                confidence91Right_2 = average_2 + marginOfError91_2;
 
                                 mathCruncher = (1 - 0.92) / 2; // α/2 for a 92% confidence interval
                                 z = zTable.getZScore(1 - mathCruncher);
-                                mathCruncher92_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence92Left_2 = average_2 - mathCruncher92_2;
-                                confidence92Right_2 = average_2 + mathCruncher92_2;
+                                marginOfError92_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence92Left_2 = average_2 - marginOfError92_2;
+                                confidence92Right_2 = average_2 + marginOfError92_2;
 
                                 mathCruncher = (1 - 0.93) / 2; // α/2 for a 93% confidence interval
                                 z = zTable.getZScore(1 - mathCruncher);
-                                mathCruncher93_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence93Left_2 = average_2 - mathCruncher93_2;
-                                confidence93Right_2 = average_2 + mathCruncher93_2;
+                                marginOfError93_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence93Left_2 = average_2 - marginOfError93_2;
+                                confidence93Right_2 = average_2 + marginOfError93_2;
 
                                 z = 1.88;
-                                mathCruncher94_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence94Left_2 = average_2 - mathCruncher94_2;
-                                confidence94Right_2 = average_2 + mathCruncher94_2;
+                                marginOfError94_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence94Left_2 = average_2 - marginOfError94_2;
+                                confidence94Right_2 = average_2 + marginOfError94_2;
 
                                 z = 1.9600;
-                                mathCruncher95_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence95Left_2 = average_2 - mathCruncher95_2;
-                                confidence95Right_2 = average_2 + mathCruncher95_2;
+                                marginOfError95_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence95Left_2 = average_2 - marginOfError95_2;
+                                confidence95Right_2 = average_2 + marginOfError95_2;
 
                                 z = 2.0500;
-                                mathCruncher96_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence96Left_2 = average_2 - mathCruncher96_2;
-                                confidence96Right_2 = average_2 + mathCruncher96_2;
+                                marginOfError96_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence96Left_2 = average_2 - marginOfError96_2;
+                                confidence96Right_2 = average_2 + marginOfError96_2;
 
                                 z = 2.17;
-                                mathCruncher97_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence97Left_2 = average_2 - mathCruncher97_2;
-                                confidence97Right_2 = average_2 + mathCruncher97_2;
+                                marginOfError97_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence97Left_2 = average_2 - marginOfError97_2;
+                                confidence97Right_2 = average_2 + marginOfError97_2;
 
                                 z = 2.3300;
-                                mathCruncher98_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence98Left_2 = average_2 - mathCruncher98_2;
-                                confidence98Right_2 = average_2 + mathCruncher98_2;
+                                marginOfError98_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence98Left_2 = average_2 - marginOfError98_2;
+                                confidence98Right_2 = average_2 + marginOfError98_2;
 
                                 z = 2.5800;
-                                mathCruncher99_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
-                                confidence99Left_2 = average_2 - mathCruncher99_2;
-                                confidence99Right_2 = average_2 + mathCruncher99_2;
+                                marginOfError99_2 = z * (standardDeviation_2 / Math.Sqrt(userInput2.Length));
+                                confidence99Left_2 = average_2 - marginOfError99_2;
+                                confidence99Right_2 = average_2 + marginOfError99_2;
 
                                 // calculates comparision of means
 
@@ -1765,10 +1754,6 @@ namespace Statistics
                                 x2 = average_2;
                                 σ1 = standardDeviation_1;
                                 σ2 = standardDeviation_2;
-                                pHat1 = x1 / n1;
-                                pHat2 = x2 / n2;
-                                p = (x1 + x2) / (n1 + n2);
-                                q = 1 - p;
                                 stderr = Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
 
                                 z = (x1 - x2) / stderr;
@@ -1819,62 +1804,62 @@ namespace Statistics
                                 }
 
                                 // 90% confidence interval for the difference of means
-                                α = 1.65;
+                                zCriticalValue = 1.65;
                                 // The margin for μ1 - μ2 is z * √(σ1²/n1 + σ2²/n2). For example,
                                 // σ1 = 4, n1 = 16, σ2 = 3 and n2 = 9 give √(1 + 1) ≈ 1.414, so the
                                 // margin is ≈ 2.33.
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence90Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence90Right_2 = average_1 - average_2 + mathCruncher;
 
                                 // 91% confidence interval for the difference of means
                                 mathCruncher = (1 - 0.91) / 2;
-                                α = zTable.getZScore(1 - mathCruncher);
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                zCriticalValue = zTable.getZScore(1 - mathCruncher);
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence91Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence91Right_2 = average_1 - average_2 + mathCruncher;
 
                                 // 92% confidence interval for the difference of means
                                 mathCruncher = (1 - 0.92) / 2;
-                                α = zTable.getZScore(1 - mathCruncher);
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                zCriticalValue = zTable.getZScore(1 - mathCruncher);
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence92Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence92Right_2 = average_1 - average_2 + mathCruncher;
 
                                 // 93% confidence interval for the difference of means
                                 mathCruncher = (1 - 0.93) / 2;
-                                α = zTable.getZScore(1 - mathCruncher);
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                zCriticalValue = zTable.getZScore(1 - mathCruncher);
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence93Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence93Right_2 = average_1 - average_2 + mathCruncher;
 
-                                α = 1.88;
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                zCriticalValue = 1.88;
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence94Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence94Right_2 = average_1 - average_2 + mathCruncher;
 
-                                α = 1.96;
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                zCriticalValue = 1.96;
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence95Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence95Right_2 = average_1 - average_2 + mathCruncher;
 
-                                α = 2.05;
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                zCriticalValue = 2.05;
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence96Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence96Right_2 = average_1 - average_2 + mathCruncher;
 
-                                α = 2.17;
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                zCriticalValue = 2.17;
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence97Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence97Right_2 = average_1 - average_2 + mathCruncher;
 
-                                α = 2.33;
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                zCriticalValue = 2.33;
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence98Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence98Right_2 = average_1 - average_2 + mathCruncher;
 
-                                α = 2.58;
-                                mathCruncher = α * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
+                                zCriticalValue = 2.58;
+                                mathCruncher = zCriticalValue * Math.Sqrt((σ1 * σ1) / n1 + (σ2 * σ2) / n2);
                                 comparisonConfidence99Left_2 = average_1 - average_2 - mathCruncher;
                                 comparisonConfidence99Right_2 = average_1 - average_2 + mathCruncher;
                             }
