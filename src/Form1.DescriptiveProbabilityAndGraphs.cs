@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Windows.Forms.DataVisualization;
-using System.Security.Cryptography;
 
 namespace Statistics
 {   

@@ -1,14 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-
-using System.Windows.Forms.DataVisualization.Charting;
-using Charting = System.Windows.Forms.DataVisualization.Charting;
-
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 
 
 namespace Statistics

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms; //Windows
-using System.Drawing.Drawing2D;
-using PdfSharp.Pdf;
 namespace Statistics
 {
     public partial class Form1 : Form

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 
 namespace Statistics {
     public partial class Form1 : Form {

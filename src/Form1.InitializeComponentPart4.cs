@@ -1,11 +1,6 @@
 #region
 
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using PdfSharp.Pdf;
-using PdfSharp.Pdf.IO;
 
 #endregion
 

@@ -1,8 +1,6 @@
 namespace Statistics
 {
     using System;
-    using System.Drawing;
-    using System.Linq;
     using System.Windows.Forms;
 
     public partial class Form1 : Form

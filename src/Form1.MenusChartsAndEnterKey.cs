@@ -1,7 +1,5 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Statistics
 {

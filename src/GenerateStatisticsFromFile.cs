@@ -1,10 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using System.Windows.Forms.DataVisualization.Charting;
 
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
