@@ -2568,19 +2568,6 @@ namespace Statistics {
             this.tabPage16.Text = "Notes";
             this.tabPage16.UseVisualStyleBackColor = true;
             // 
-            // Enter in a chart's boxes renders it
-            // 
-            this.textBox_BarChart_Input.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.barChart_KeyPress);
-            this.textBox_BarChart_Title.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.barChart_KeyPress);
-            this.textBox_ParetoChart_Input.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.paretoChart_KeyPress);
-            this.textBox_ParetoChart_Title.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.paretoChart_KeyPress);
-            this.textBox_PieChart_Input.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pieChart_KeyPress);
-            this.textBox_PieChart_Title.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pieChart_KeyPress);
-            this.textBox_ScatterPlot_Input.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.scatterPlot_KeyPress);
-            this.textBox_ScatterPlot_Title.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.scatterPlot_KeyPress);
-            this.textBox_ANOVO_Input.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.chiSquareChart_KeyPress);
-            this.textBox_ANOVO_Title.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.chiSquareChart_KeyPress);
-            // 
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {

@@ -13,7 +13,7 @@ namespace Statistics
     {
 
         /// <summary>
-        /// Initializes the fourth component
+        /// Lays out the fourth part of the controls
         /// </summary>
         private void InitializeComponentPart4()
         {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Statistics.Tests
 {
-    public class SlipTests
+    public class CorrectedResultTests
     {
         [Fact]
         public void TheDifferenceOfMeansClearEmptiesItsOwnNotes()
